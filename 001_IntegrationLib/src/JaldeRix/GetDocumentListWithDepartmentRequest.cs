@@ -1,0 +1,28 @@
+using System.CodeDom.Compiler;
+using System.Diagnostics;
+using System.ServiceModel;
+
+namespace IntegrationLib.JaldeRix
+{
+    [DebuggerStepThrough]
+    [GeneratedCode("System.ServiceModel", "4.0.0.0")]
+    [MessageContract(WrapperName = "GetDocumentListWithDepartment", WrapperNamespace = "http://tempuri.org/", IsWrapped = true)]
+    public class GetDocumentListWithDepartmentRequest
+    {
+        [MessageBodyMember(Namespace = "http://tempuri.org/", Order = 0)]
+        public string sessionID;
+
+        [MessageBodyMember(Namespace = "http://tempuri.org/", Order = 1)]
+        public string[] paramList;
+
+        public GetDocumentListWithDepartmentRequest()
+        {
+        }
+
+        public GetDocumentListWithDepartmentRequest(string sessionID, string[] paramList)
+        {
+            this.sessionID = sessionID;
+            this.paramList = paramList;
+        }
+    }
+}

@@ -1,0 +1,29 @@
+using System;
+
+namespace IntegrationLib
+{
+    /// <summary>
+    /// This class name hides System.String inside this namespace, so the type must be written as
+    /// the keyword "string".
+    /// </summary>
+    public static class String
+    {
+        /// <summary>
+        /// Returns the fallback when the input is null or empty, e.g. "".IsNullorEmptyDynamic("x")
+        /// gives "x".
+        /// </summary>
+        public static string IsNullorEmptyDynamic(this string e, string value)
+        {
+            return string.IsNullOrEmpty(e) ? value : e;
+        }
+
+        /// <summary>
+        /// Wraps only non-empty text; null or empty is returned unchanged, e.g. "a".IsNotNull("[",
+        /// "]") gives "[a]".
+        /// </summary>
+        public static string IsNotNull(this string e, string Before = "", string After = "")
+        {
+            return !string.IsNullOrEmpty(e) ? Before + e + After : e;
+        }
+    }
+}
