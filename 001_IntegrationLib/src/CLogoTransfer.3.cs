@@ -12,21 +12,9 @@ using System.Net.NetworkInformation;
 using System.Net.Http;
 using System.Data.SqlTypes;
 using System.Data.OleDb;
-using System.Net.Http.Json;
-using System.Text.Json;
-using System.Text.Json.Nodes;
-using System.Text.Json.Serialization;
-using System.Web.UI.WebControls;
-using System.Web.Security.AntiXss;
 using System.Net.Mail;
 using System.Security.Policy;
-using static IntegrationLib.MagazaOrderStatus;
-using static IntegrationLib.myCustomers;
-using static IntegrationLib.PTT.PttPdfAcceptState;
-using System.Data.Linq;
 using System.ServiceModel.Configuration;
-using System.Text.Json.Serialization.Metadata;
-using static IntegrationLib.MagazaCusDiscountChgRequest;
 
 namespace IntegrationLib
 {
@@ -39,7 +27,7 @@ namespace IntegrationLib
         /// </summary>
         private static Object GetPaymentCode(SMSanalMagazaSetting smSettings, odemePlanı odemePlani)
         {
-            String odemePlani_code = "";
+            string odemePlani_code = "";
             switch (odemePlani)
             {
                 case Helper.odemePlanı.KrediKarti:

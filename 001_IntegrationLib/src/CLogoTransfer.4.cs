@@ -1,4 +1,4 @@
-using Helper;
+using static IntegrationLib.Helper;
 using System;
 using System.Data;
 using System.Diagnostics;

@@ -1,7 +1,5 @@
-using Helper;
-using Helper.UCAR;
+using static IntegrationLib.Helper;
 using IntegrationLib.Mivoria;
-using LogoTigerService;
 using System;
 using System.Collections.Generic;
 using System.Data.Entity;
@@ -20,7 +18,7 @@ namespace IntegrationLib
         /// the result to the store service. Any failure, including a missing store or app record,
         /// is only logged; callers get no signal.
         /// </summary>
-        public static void UpdateOrder(SMSale order, SMSanalMagazaSetting storeSettings, string dataValue, bool transferStatus, int OrderRef = 0)
+        public static void UpdateOrder(SMSale order, SMSanalMagazaSetting storeSettings, string dataValue, bool transferStatus = false, int OrderRef = 0)
         {
             try
             {

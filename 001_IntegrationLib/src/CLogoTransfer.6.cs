@@ -5,7 +5,7 @@ using UnityObjects;
 
 namespace IntegrationLib
 {
-    public class CLogoTransfer
+    public partial class CLogoTransfer
     {      
         /// <summary>
         /// Posts the order's delivery address to the ERP as a ship-to record of the chosen account.
@@ -32,7 +32,7 @@ namespace IntegrationLib
                     cLogoUtils._UnityApp.CompanyLogin(firmNr, 0);
                 }
 
-                DataObject sevkAdObj = cLogoUtils._UnityApp.NewDataObject(DataObjectType.doArpShipLic);
+                Data sevkAdObj = cLogoUtils._UnityApp.NewDataObject(DataObjectType.doArpShipLic);
                 sevkAdObj.New();
 
                 string ziappcarikod = "";

@@ -11,8 +11,6 @@ using System.Linq;
 using System.Reflection;
 using System.Security.Cryptography;
 using System.Text;
-using System.Web;
-using System.Web.UI;
 using System.Deployment.Application;
 using System.Data.Entity.Migrations;
 using System.Dynamic;
@@ -1370,7 +1368,7 @@ namespace IntegrationLib
                 if (smSettings?.LOGO_POST_TYPE == 0 && smSettings?.FirmaId > 0 && app != null)
                 {
                     var dbContext2 = new DbModel();
-                    String err = "";
+                    string err = "";
                     SMFirm smFirm = dbContext2.SMFirms.FirstOrDefault(m => m.Id == smSettings.FirmaId);
                     if (!cLogoUtils.IsConnected)
                         if (smFirm != null) cLogoUtils.Connect(Convert.ToInt32(smFirm.Logo_CompanyNr), ref err);
@@ -1415,7 +1413,7 @@ namespace IntegrationLib
                 }
 
                 var dbContext2 = new DbModel();
-                String err = "";
+                string err = "";
                 SMFirm smFirm = dbContext2.SMFirms.FirstOrDefault(m => m.Id == smSettings.FirmaId);
                 if (!cLogoUtils.IsConnected)
                     if (smFirm != null) cLogoUtils.Connect(Convert.ToInt32(smFirm.Logo_CompanyNr), ref err);
@@ -1460,7 +1458,7 @@ namespace IntegrationLib
                     continue;
                 }
 
-                String err = "";
+                string err = "";
                 if (!cLogoUtils.IsConnected)
                     if (smFirm != null) cLogoUtils.Connect(Convert.ToInt32(smFirm.Logo_CompanyNr), ref err);
                 if (!String.IsNullOrEmpty(err)) AddLogger.Fatal("Logo bağlantı hatası : " + err);
@@ -1505,7 +1503,7 @@ namespace IntegrationLib
                 if (smSettings?.FirmaId > 0)
                 {
                     var smFirm = dbContext.SMFirms.FirstOrDefault(m => m.Id == smSettings.FirmaId);
-                    String err = "";
+                    string err = "";
                     if (!cLogoUtils.IsConnected)
                         if (smFirm != null) cLogoUtils.Connect(Convert.ToInt32(smFirm.Logo_CompanyNr), ref err);
                     if (!String.IsNullOrEmpty(err)) AddLogger.Fatal("Logo bağlantı hatası : " + err);
@@ -1577,7 +1575,7 @@ namespace IntegrationLib
         #endregion
 
         #region [ GetCountryName ]
-        public static String GetCountryName(String code)
+        public static string GetCountryName(string code)
         {
             switch (code)
             {
@@ -1607,7 +1605,7 @@ namespace IntegrationLib
                     return "TÜRKİYE";
             }
         }
-        public static String GetCountryCode(String code)
+        public static string GetCountryCode(string code)
         {
             string Country = "TR";
 
@@ -1630,7 +1628,7 @@ namespace IntegrationLib
 
 
         #region [ Convert ]
-        public static String BosveNullIseNoktaYaz(String value)
+        public static string BosveNullIseNoktaYaz(string value)
         {
             if (String.IsNullOrEmpty(value))
             {
@@ -1641,7 +1639,7 @@ namespace IntegrationLib
                 return value;
             }
         }
-        public static int StrToInt(String value)
+        public static int StrToInt(string value)
         {
             int sonuc;
             if (!int.TryParse(value, out sonuc))
@@ -1651,7 +1649,7 @@ namespace IntegrationLib
             return sonuc;
         }
 
-        public static DateTime StrToDateTime(String value)
+        public static DateTime StrToDateTime(string value)
         {
             DateTime sonuc;
             if (!DateTime.TryParse(value, out sonuc))
@@ -1660,7 +1658,7 @@ namespace IntegrationLib
             }
             return sonuc;
         }
-        public static double StrToDouble(String value)
+        public static double StrToDouble(string value)
         {
             double sonuc;
             if (!double.TryParse(value, out sonuc))
@@ -1749,7 +1747,7 @@ namespace IntegrationLib
             }
             return sonuc;
         }
-        public static String ObjToStr(Object value)
+        public static string ObjToStr(Object value)
         {
             if (value != null)
             {
@@ -1762,7 +1760,7 @@ namespace IntegrationLib
         }
         #endregion
 
-        public static Boolean isTableExist(String dbName, String tableName, ref string err)
+        public static Boolean isTableExist(string dbName, string tableName, ref string err)
         {
             try
             {
@@ -1811,7 +1809,7 @@ namespace IntegrationLib
         public static DateTime ToDateTime(object val)
         {
             DateTime value = DateTime.Now;
-            String[] formats = { "yyyy-MM-dd HH:mm:ss", "dd-MM-yyyy HH:mm:ss", "dd.MM.yyyy HH:mm:ss", "yyyy.MM.dd HH:mm:ss" };
+            string[] formats = { "yyyy-MM-dd HH:mm:ss", "dd-MM-yyyy HH:mm:ss", "dd.MM.yyyy HH:mm:ss", "yyyy.MM.dd HH:mm:ss" };
             try
             {
                 DateTime.TryParseExact(val.ToString(), formats, System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out value);
@@ -1851,9 +1849,9 @@ namespace IntegrationLib
                 return value;
             }
         }
-        public static String ToString(object val)
+        public static string ToString(object val)
         {
-            String value = "";
+            string value = "";
             try
             {
                 value = val.ToString();

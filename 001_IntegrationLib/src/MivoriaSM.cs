@@ -1,8 +1,6 @@
 using IntegrationLib.Classes;
-using IntegrationLib.Classes.ErpQueryBuilder;
+using static IntegrationLib.Classes.ErpQueryBuilder;
 using IntegrationLib.Mivoria.Concrete;
-using IntegrationLib.Mivoria.Model;
-using IntegrationLib.IYS;
 using IntegrationLib.Model;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;

@@ -8,6 +8,10 @@ namespace IntegrationLib
     /// </summary>
     public static class String
     {
+        // The class hides System.String here, so the System.String calls the code makes by this name are passed on.
+        public static bool IsNullOrEmpty(string value) => string.IsNullOrEmpty(value);
+        public static string Format(string format, params object[] args) => string.Format(format, args);
+
         /// <summary>
         /// Returns the fallback when the input is null or empty, e.g. "".IsNullorEmptyDynamic("x")
         /// gives "x".

@@ -4,7 +4,7 @@ using System.Net;
 using System.Text;
 using System.Text.RegularExpressions;
 using System.Threading;
-using Helper;
+using static IntegrationLib.Helper;
 
 namespace IntegrationLib
 {

@@ -2,7 +2,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Base;
 using IntegrationLib;
 using static IntegrationLib.Helper;
-using SellaVio.Services;
 using System;
 using System.Data;
 using System.Linq;
@@ -42,12 +41,12 @@ namespace SellaVio
         {
             switch (eslestirme.TYPE_)
             {
-                case EslestirmeTipi.BelgeNo:
+                case EslestirmeTipi.Belgeno:
                     foreach (var item in cmbChckDocNo.Properties.Items.ToList())
                         if ((EslestirmeAlani)item.Value == eslestirme.ESLESTIRMEALAN)
                             item.CheckState = CheckState.Checked;
                     break;
-                case EslestirmeTipi.KargoTakipNo:
+                case EslestirmeTipi.DokumanIzlemeNo:
                     foreach (var item in cmbChckDocTrackNo.Properties.Items.ToList())
                         if ((EslestirmeAlani)item.Value == eslestirme.ESLESTIRMEALAN)
                             item.CheckState = CheckState.Checked;
@@ -57,7 +56,7 @@ namespace SellaVio
                         if ((EslestirmeAlani)item.Value == eslestirme.ESLESTIRMEALAN)
                             item.CheckState = CheckState.Checked;
                     break;
-                case EslestirmeTipi.Notlar1:
+                case EslestirmeTipi.Genelaciklama1:
                     foreach (var item in cmbChckNotes1.Properties.Items.ToList())
                         if ((EslestirmeAlani)item.Value == eslestirme.ESLESTIRMEALAN)
                         {
@@ -68,7 +67,7 @@ namespace SellaVio
                             item.Tag = eslestirme.Etiket;
                         }
                     break;
-                case EslestirmeTipi.Notlar2:
+                case EslestirmeTipi.Genelaciklama2:
                     foreach (var item in cmbChckNotes2.Properties.Items.ToList())
                         if ((EslestirmeAlani)item.Value == eslestirme.ESLESTIRMEALAN)
                         {
@@ -76,7 +75,7 @@ namespace SellaVio
                             item.Tag = eslestirme.Etiket;
                         }
                     break;
-                case EslestirmeTipi.Notlar3:
+                case EslestirmeTipi.Genelaciklama3:
                     foreach (var item in cmbChckNotes3.Properties.Items.ToList())
                         if ((EslestirmeAlani)item.Value == eslestirme.ESLESTIRMEALAN)
                         {
@@ -84,7 +83,7 @@ namespace SellaVio
                             item.Tag = eslestirme.Etiket;
                         }
                     break;
-                case EslestirmeTipi.Notlar4:
+                case EslestirmeTipi.Genelaciklama4:
                     foreach (var item in cmbChckNotes4.Properties.Items.ToList())
                         if ((EslestirmeAlani)item.Value == eslestirme.ESLESTIRMEALAN)
                         {
@@ -92,23 +91,23 @@ namespace SellaVio
                             item.Tag = eslestirme.Etiket;
                         }
                     break;
-                case EslestirmeTipi.KoliNo:
+                case EslestirmeTipi.PaketKoliNo:
                     foreach (var item in cmbChckPackageNo.Properties.Items.ToList())
                         if ((EslestirmeAlani)item.Value == eslestirme.ESLESTIRMEALAN)
                             item.CheckState = CheckState.Checked;
                     break;
-                case EslestirmeTipi.VirmanTanim:
+                case EslestirmeTipi.VirmanSatirAciklamasi:
                     foreach (var item in cmbChckVirmanDefinition.Properties.Items.ToList())
                         if ((EslestirmeAlani)item.Value == eslestirme.ESLESTIRMEALAN)
                             item.CheckState = CheckState.Checked;
                     break;
 
-                case EslestirmeTipi.CHUNVAN2:
+                case EslestirmeTipi.CariUnvan2:
                     foreach (var item in cmbChckCariUnvan2.Properties.Items.ToList())
                         if ((EslestirmeAlani)item.Value == eslestirme.ESLESTIRMEALAN)
                             item.CheckState = CheckState.Checked;
                     break;
-                case EslestirmeTipi.SIPARIS_SATIR_ACIKLAMASI:
+                case EslestirmeTipi.MalzemeSatirAciklama:
 
                     foreach (var item in cbxSatir.Properties.Items.ToList())
                         if ((EslestirmeAlani)item.Value == eslestirme.ESLESTIRMEALAN)
@@ -139,7 +138,7 @@ namespace SellaVio
                         // Each checked item becomes one row, keyed by store, field and type.
                         // Checking three fields under document number gives three BelgeNo rows for
                         // the same store.
-                        db.SMSanalMagazaEslestirmes.Add(new SMSanalMagazaEslestirme() { SanalMagazaId = _SmSanalMagaza.Id, ESLESTIRMEALAN = (EslestirmeAlani)item.Value, TYPE_ = EslestirmeTipi.BelgeNo });
+                        db.SMSanalMagazaEslestirmes.Add(new SMSanalMagazaEslestirme() { SanalMagazaId = _SmSanalMagaza.Id, ESLESTIRMEALAN = (EslestirmeAlani)item.Value, TYPE_ = EslestirmeTipi.Belgeno });
                         db.SaveChanges();
                     }
                 }
@@ -150,7 +149,7 @@ namespace SellaVio
                     {
                         // The note lists keep a label in the item's Tag. It is saved as Etiket,
                         // and a null Tag is stored as null.
-                        db.SMSanalMagazaEslestirmes.Add(new SMSanalMagazaEslestirme() { SanalMagazaId = _SmSanalMagaza.Id, ESLESTIRMEALAN = (EslestirmeAlani)item.Value, TYPE_ = EslestirmeTipi.Notlar1, Etiket = item.Tag?.ToString() });
+                        db.SMSanalMagazaEslestirmes.Add(new SMSanalMagazaEslestirme() { SanalMagazaId = _SmSanalMagaza.Id, ESLESTIRMEALAN = (EslestirmeAlani)item.Value, TYPE_ = EslestirmeTipi.Genelaciklama1, Etiket = item.Tag?.ToString() });
                         db.SaveChanges();
                     }
                 }
@@ -159,7 +158,7 @@ namespace SellaVio
                 {
                     if (item.CheckState == CheckState.Checked)
                     {
-                        db.SMSanalMagazaEslestirmes.Add(new SMSanalMagazaEslestirme() { SanalMagazaId = _SmSanalMagaza.Id, ESLESTIRMEALAN = (EslestirmeAlani)item.Value, TYPE_ = EslestirmeTipi.Notlar2, Etiket = item.Tag?.ToString() });
+                        db.SMSanalMagazaEslestirmes.Add(new SMSanalMagazaEslestirme() { SanalMagazaId = _SmSanalMagaza.Id, ESLESTIRMEALAN = (EslestirmeAlani)item.Value, TYPE_ = EslestirmeTipi.Genelaciklama2, Etiket = item.Tag?.ToString() });
                         db.SaveChanges();
                     }
                 }
@@ -168,7 +167,7 @@ namespace SellaVio
                 {
                     if (item.CheckState == CheckState.Checked)
                     {
-                        db.SMSanalMagazaEslestirmes.Add(new SMSanalMagazaEslestirme() { SanalMagazaId = _SmSanalMagaza.Id, ESLESTIRMEALAN = (EslestirmeAlani)item.Value, TYPE_ = EslestirmeTipi.Notlar3, Etiket = item.Tag?.ToString() });
+                        db.SMSanalMagazaEslestirmes.Add(new SMSanalMagazaEslestirme() { SanalMagazaId = _SmSanalMagaza.Id, ESLESTIRMEALAN = (EslestirmeAlani)item.Value, TYPE_ = EslestirmeTipi.Genelaciklama3, Etiket = item.Tag?.ToString() });
                         db.SaveChanges();
                     }
                 }
@@ -177,7 +176,7 @@ namespace SellaVio
                 {
                     if (item.CheckState == CheckState.Checked)
                     {
-                        db.SMSanalMagazaEslestirmes.Add(new SMSanalMagazaEslestirme() { SanalMagazaId = _SmSanalMagaza.Id, ESLESTIRMEALAN = (EslestirmeAlani)item.Value, TYPE_ = EslestirmeTipi.Notlar4, Etiket = item.Tag?.ToString() });
+                        db.SMSanalMagazaEslestirmes.Add(new SMSanalMagazaEslestirme() { SanalMagazaId = _SmSanalMagaza.Id, ESLESTIRMEALAN = (EslestirmeAlani)item.Value, TYPE_ = EslestirmeTipi.Genelaciklama4, Etiket = item.Tag?.ToString() });
                         db.SaveChanges();
                     }
                 }
@@ -186,7 +185,7 @@ namespace SellaVio
                 {
                     if (item.CheckState == CheckState.Checked)
                     {
-                        db.SMSanalMagazaEslestirmes.Add(new SMSanalMagazaEslestirme() { SanalMagazaId = _SmSanalMagaza.Id, ESLESTIRMEALAN = (EslestirmeAlani)item.Value, TYPE_ = EslestirmeTipi.KargoTakipNo });
+                        db.SMSanalMagazaEslestirmes.Add(new SMSanalMagazaEslestirme() { SanalMagazaId = _SmSanalMagaza.Id, ESLESTIRMEALAN = (EslestirmeAlani)item.Value, TYPE_ = EslestirmeTipi.DokumanIzlemeNo });
                         db.SaveChanges();
                     }
                 }
@@ -195,7 +194,7 @@ namespace SellaVio
                 {
                     if (item.CheckState == CheckState.Checked)
                     {
-                        db.SMSanalMagazaEslestirmes.Add(new SMSanalMagazaEslestirme() { SanalMagazaId = _SmSanalMagaza.Id, ESLESTIRMEALAN = (EslestirmeAlani)item.Value, TYPE_ = EslestirmeTipi.KoliNo });
+                        db.SMSanalMagazaEslestirmes.Add(new SMSanalMagazaEslestirme() { SanalMagazaId = _SmSanalMagaza.Id, ESLESTIRMEALAN = (EslestirmeAlani)item.Value, TYPE_ = EslestirmeTipi.PaketKoliNo });
                         db.SaveChanges();
                     }
                 }
@@ -204,7 +203,7 @@ namespace SellaVio
                 {
                     if (item.CheckState == CheckState.Checked)
                     {
-                        db.SMSanalMagazaEslestirmes.Add(new SMSanalMagazaEslestirme() { SanalMagazaId = _SmSanalMagaza.Id, ESLESTIRMEALAN = (EslestirmeAlani)item.Value, TYPE_ = EslestirmeTipi.VirmanTanim });
+                        db.SMSanalMagazaEslestirmes.Add(new SMSanalMagazaEslestirme() { SanalMagazaId = _SmSanalMagaza.Id, ESLESTIRMEALAN = (EslestirmeAlani)item.Value, TYPE_ = EslestirmeTipi.VirmanSatirAciklamasi });
                         db.SaveChanges();
                     }
                 }
@@ -212,7 +211,7 @@ namespace SellaVio
                 {
                     if (item.CheckState == CheckState.Checked)
                     {
-                        db.SMSanalMagazaEslestirmes.Add(new SMSanalMagazaEslestirme() { SanalMagazaId = _SmSanalMagaza.Id, ESLESTIRMEALAN = (EslestirmeAlani)item.Value, TYPE_ = EslestirmeTipi.CHUNVAN2, Etiket = item.Tag?.ToString() });
+                        db.SMSanalMagazaEslestirmes.Add(new SMSanalMagazaEslestirme() { SanalMagazaId = _SmSanalMagaza.Id, ESLESTIRMEALAN = (EslestirmeAlani)item.Value, TYPE_ = EslestirmeTipi.CariUnvan2, Etiket = item.Tag?.ToString() });
                         db.SaveChanges();
                         // The CHUNVAN2 flag is only set to true here, and only when at least one
                         // item is checked. An unchecked list leaves the flag as it was.
@@ -223,7 +222,7 @@ namespace SellaVio
                 {
                     if (item.CheckState == CheckState.Checked)
                     {
-                        db.SMSanalMagazaEslestirmes.Add(new SMSanalMagazaEslestirme() { SanalMagazaId = _SmSanalMagaza.Id, ESLESTIRMEALAN = (EslestirmeAlani)item.Value, TYPE_ = EslestirmeTipi.SIPARIS_SATIR_ACIKLAMASI, Etiket = item.Tag?.ToString() });
+                        db.SMSanalMagazaEslestirmes.Add(new SMSanalMagazaEslestirme() { SanalMagazaId = _SmSanalMagaza.Id, ESLESTIRMEALAN = (EslestirmeAlani)item.Value, TYPE_ = EslestirmeTipi.MalzemeSatirAciklama, Etiket = item.Tag?.ToString() });
                         db.SaveChanges();
                     }
                 }
@@ -316,11 +315,11 @@ namespace SellaVio
 
 
             // Unboxing to short only works if the radio group's EditValue is boxed as a short; any
-            // other boxed type throws InvalidCastException. A value of 0 means per branch, and any
-            // other value means per variant.
+            // other boxed type throws InvalidCastException. A value of 0 means the main unit, and any
+            // other value means sales priority.
             _SmSetting.ItemUnitSet = (short)rgItemUnitSet.EditValue == 0
-                                    ? ItemUnitSet.AccordingToBranch
-                                    : ItemUnitSet.AccordingToVariant;
+                                    ? ItemUnitSet.MainUnit
+                                    : ItemUnitSet.SalesPriority;
 
         }
 

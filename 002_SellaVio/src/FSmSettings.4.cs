@@ -173,16 +173,5 @@ namespace SellaVio
                 loPromMuafKodu.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
             }
         }
-
-        protected override void Dispose(bool disposing)
-        {
-            // components is null when the designer created no components that need disposing, so
-            // the check keeps Dispose from failing.
-            if (disposing && components != null)
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
     }
 }

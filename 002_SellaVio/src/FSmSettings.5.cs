@@ -4,7 +4,6 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Columns;
 using IntegrationLib;
 using NLog;
-using SellaVio.LogoObjects;
 using System.Windows.Forms;
 
 namespace SellaVio

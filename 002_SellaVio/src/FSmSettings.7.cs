@@ -9,9 +9,6 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraSplashScreen;
 using IntegrationLib;
 using NLog;
-using SellaVio.Logic.Helpers;
-using SellaVio.ViewModels;
-using SMIntegrationService.Service.Logic;
 
 
 namespace SellaVio

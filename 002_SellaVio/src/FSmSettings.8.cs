@@ -1,6 +1,4 @@
 using DevExpress.XtraTab;
-using SMIntegrationService.Model;
-using SMIntegrationService.Utilities;
 using System;
 using System.Drawing;
 using System.Windows.Forms;

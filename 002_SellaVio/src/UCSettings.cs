@@ -1,6 +1,7 @@
 using DevExpress.XtraEditors;
 using IntegrationLib;
 using System;
+using System.Collections.Generic;
 using System.Data.Entity;
 using System.IO;
 using System.Linq;
@@ -10,6 +11,252 @@ namespace SellaVio
 {
     public partial class UCSettings : XtraUserControl
     {
+        private readonly FMain _MainForm;
+        /// <summary>
+        /// Number of connected apps, set by GetApps().
+        /// </summary>
+        private int appCount;
+
+        /// <summary>
+        /// Record folders that the service writes into only when they exist beside the program.
+        /// </summary>
+        private static readonly string[,] recordFolders =
+        {
+            { "json", "Servisten alınan yanıtlar (json) kaydedilir." },
+            { "Post", "Logo'ya aktarılan belgelerin XML dosyaları kaydedilir." },
+            { "Hata", "Logo'ya aktarılamayan belgelerin XML dosyaları kaydedilir." }
+        };
+
+        public UCSettings(FMain mainForm)
+        {
+            InitializeComponent();
+            _MainForm = mainForm;
+
+            txtDbServer.Text = Helper.ServerName;
+            txtDbName.Text = Helper.DbName;
+            txtDbUsername.Text = Helper.DbUserName;
+            txtDbPassword.Text = Helper.DbPassword;
+            ucServiceSettings1.servicePort = Helper.ServicePort;
+            ucServiceSettings1.timerValue = Helper.ObjToInt(Helper.ServiceTimer);
+            txtSmDomain.Text = Helper.SmDomain;
+            txtLogoDbName.Text = Helper.LogoDbName;
+            txtLogoDbName2.Text = Helper.LogoDbName2;
+            txtLogoUsername.Text = Helper.LogoUsername;
+            txtLogoPassword.Text = Helper.LogoPassword;
+            txtLogoFolder.Text = Helper.LogoPath;
+
+            if (Helper.ConnectionTest())
+            {
+                gcApis.DataSource = GetApps();
+                gcFirms.DataSource = GetFirms();
+            }
+            FoldersControl();
+            timer1.Start();
+        }
+
+        /// <summary>
+        /// The connected apps (SMApp rows), not tracked. Sets appCount.
+        /// </summary>
+        private List<SMApp> GetApps()
+        {
+            try
+            {
+                using (DbModel db = new DbModel())
+                {
+                    List<SMApp> apps = db.SMApps.AsNoTracking().ToList();
+                    appCount = apps.Count;
+                    return apps;
+                }
+            }
+            catch (Exception ex)
+            {
+                Helper.AddLogger.Error("Uygulama listesi alınamadı. " + ex.Message);
+                appCount = 0;
+                return new List<SMApp>();
+            }
+        }
+
+        /// <summary>
+        /// The firms (SMFirm rows), not tracked by any context, so that one of them can be attached
+        /// to a new context.
+        /// </summary>
+        private IEnumerable<SMFirm> GetFirms()
+        {
+            try
+            {
+                using (DbModel db = new DbModel())
+                {
+                    return db.SMFirms.AsNoTracking().ToList();
+                }
+            }
+            catch (Exception ex)
+            {
+                Helper.AddLogger.Error("Firma listesi alınamadı. " + ex.Message);
+                return new List<SMFirm>();
+            }
+        }
+
+        /// <summary>
+        /// Lists the record folders; a folder is Aktif when it exists under the program's base directory.
+        /// </summary>
+        private void FoldersControl()
+        {
+            var folders = Enumerable.Range(0, recordFolders.GetLength(0)).Select(i => new
+            {
+                Id = i + 1,
+                FolderName = recordFolders[i, 0],
+                Status = System.IO.Directory.Exists(AppDomain.CurrentDomain.BaseDirectory + "\\" + recordFolders[i, 0]) ? Helper.Status.Aktif : Helper.Status.Pasif,
+                Description = recordFolders[i, 1]
+            }).ToList();
+            gcFolders.DataSource = folders;
+            tvFolders.RefreshData();
+        }
+
+        /// <summary>
+        /// "Kaydet" on "Program ve Servis Ayarları": saves the database and service settings, then tests
+        /// the connection and, when it answers, brings the database schema up to date.
+        /// </summary>
+        private void OfficeNavigationBar1_ItemClick(object sender, DevExpress.XtraBars.Navigation.NavigationBarItemEventArgs e)
+        {
+            Helper.ServerName = txtDbServer.Text;
+            Helper.DbName = txtDbName.Text;
+            Helper.DbUserName = txtDbUsername.Text;
+            Helper.DbPassword = txtDbPassword.Text;
+            Helper.SetSqlSettings();
+            Helper.ServicePort = ucServiceSettings1.servicePort;
+            Helper.ServiceTimer = ucServiceSettings1.timerValue.ToString();
+            Helper.SetServiceSettings();
+
+            if (Helper.ConnectionTest())
+            {
+                string errorMessage = "";
+                if (Helper.UpdateDb(ref errorMessage))
+                    XtraMessageBox.Show("Ayarlar kaydedildi. Veritabanı bağlantısı başarılı.", "Bilgi", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Information);
+                else
+                    XtraMessageBox.Show("Ayarlar kaydedildi ancak veritabanı güncellenemedi.\n" + errorMessage, "Hata", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
+                gcApis.DataSource = GetApps();
+                tvApis.RefreshData();
+                gcFirms.DataSource = GetFirms();
+                tvFirms.RefreshData();
+                _MainForm.GetApps();
+                _MainForm.GetStores();
+            }
+            else
+                XtraMessageBox.Show("Ayarlar kaydedildi ancak veritabanına bağlanılamadı. Sunucu adı, veritabanı adı, kullanıcı adı ve şifreyi kontrol ediniz.", "Hata", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
+        }
+
+        /// <summary>
+        /// "Kaydet" on "Entegrasyon Ayarları": saves the integration domain and the Logo settings.
+        /// </summary>
+        private void OfficeNavigationBar2_ItemClick(object sender, DevExpress.XtraBars.Navigation.NavigationBarItemEventArgs e)
+        {
+            Helper.SmDomain = txtSmDomain.Text;
+            Helper.SetIntegrationSettings();
+            Helper.LogoDbName = txtLogoDbName.Text;
+            Helper.LogoDbName2 = txtLogoDbName2.Text;
+            Helper.LogoUsername = txtLogoUsername.Text;
+            Helper.LogoPassword = txtLogoPassword.Text;
+            Helper.LogoPath = txtLogoFolder.Text;
+            Helper.SetLogoSettings();
+            Helper.GetLogoSettings();
+            XtraMessageBox.Show("Entegrasyon ve Logo ayarları kaydedildi.", "Bilgi", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Information);
+        }
+
+        /// <summary>
+        /// "Kaydet" on "Firma Ayarları". Firm changes are saved when they are made, so this only
+        /// reloads the firm list from the database.
+        /// </summary>
+        private void OfficeNavigationBar3_ItemClick(object sender, DevExpress.XtraBars.Navigation.NavigationBarItemEventArgs e)
+        {
+            gcFirms.DataSource = GetFirms();
+            tvFirms.RefreshData();
+        }
+
+        /// <summary>
+        /// "Giriş Yap": logs in to the marketplace, saves the app and fetches and checks its stores.
+        /// </summary>
+        private void HyperlinkLabelControl1_Click(object sender, EventArgs e)
+        {
+            if (string.IsNullOrWhiteSpace(txtSmUsername.Text))
+            {
+                XtraMessageBox.Show("Kullanıcı adı boş olamaz.", "Uyarı", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
+                return;
+            }
+            string errorMessage = "";
+            SMApp loginApp = MivoriaSM.LoginUser(txtSmUsername.Text, txtSmPassword.Text, ref errorMessage);
+            if (loginApp == null)
+            {
+                XtraMessageBox.Show("Giriş yapılamadı.\n" + errorMessage, "Hata", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
+                return;
+            }
+
+            DbModel db = new DbModel();
+            SMApp app = db.SMApps.FirstOrDefault(p => p.App_Id == loginApp.App_Id);
+            if (app == null)
+            {
+                // A new app starts white; its colour can be changed once a second app is connected.
+                loginApp.Color = ColorTranslator.ToHtml(Color.White);
+                db.SMApps.Add(loginApp);
+                app = loginApp;
+            }
+            else
+            {
+                app.email = loginApp.email;
+                app.UserName = loginApp.UserName;
+                app.Password = loginApp.Password;
+                app.App_Name = loginApp.App_Name;
+                app.App_Key = loginApp.App_Key;
+                app.App_Token = loginApp.App_Token;
+                app.Status = loginApp.Status;
+                app.ConnectionLost = false;
+            }
+            db.SaveChanges();
+
+            var stores = MivoriaSM.GetStores(app.App_Key, app.App_Token);
+            MivoriaSM.CheckStores(stores, app);
+            // CheckStores sets StoreCount on the app; this context saves it.
+            db.SaveChanges();
+
+            gcApis.DataSource = GetApps();
+            tvApis.RefreshData();
+            _MainForm.GetApps();
+            _MainForm.GetStores();
+        }
+
+        /// <summary>
+        /// "Güncelle": brings the firms of Logo (L_CAPIFIRM of LogoDbName) into SMFirm. New firms come in
+        /// active; known firms keep their status and get Logo's name, title and last period.
+        /// </summary>
+        private void HyperlinkLabelControl3_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                System.Data.DataTable logoFirms = cLogoUtils.LogoSorgu("SELECT F.NR, F.NAME, F.TITLE, (SELECT MAX(P.NR) FROM [" + Helper.LogoDbName + "]..L_CAPIPERIOD P WHERE P.FIRMNR = F.NR) AS PERNR FROM [" + Helper.LogoDbName + "]..L_CAPIFIRM F");
+                DbModel db = new DbModel();
+                foreach (System.Data.DataRow row in logoFirms.Rows)
+                {
+                    short companyNr = (short)Helper.ObjToInt(row["NR"]);
+                    SMFirm firm = db.SMFirms.FirstOrDefault(p => p.Logo_CompanyNr == companyNr);
+                    if (firm == null)
+                    {
+                        firm = new SMFirm { Logo_CompanyNr = companyNr, Status = Helper.Status.Aktif };
+                        db.SMFirms.Add(firm);
+                    }
+                    firm.Name = Helper.ObjToStr(row["NAME"]);
+                    firm.Title = Helper.ObjToStr(row["TITLE"]);
+                    firm.Logo_PeriodNr = (short)Helper.ObjToInt(row["PERNR"]);
+                }
+                db.SaveChanges();
+                gcFirms.DataSource = GetFirms();
+                tvFirms.RefreshData();
+            }
+            catch (Exception ex)
+            {
+                Helper.AddLogger.Error("Logo firmaları alınamadı. " + ex.Message);
+                XtraMessageBox.Show("Logo firmaları alınamadı.\n" + ex.Message, "Hata", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
+            }
+        }
+
         /// <summary>
         /// Dispatches on the context button's Name: "btnExit" removes the app, "btnColor" recolours
         /// it and "btnPicture" opens the picture transfer.
