@@ -1,5 +1,5 @@
 // Stand-in for the DevExpress WinForms suite (not served by any registry here): DevExpress.XtraLayout.
-// LayoutControl places each item's control at the item's Location and Size (inside the root's 10 px
+// LayoutControl places each item's control at the item's Location and Size (at most MaxSize; inside the root's 10 px
 // indent and the item's 2 px padding), with the item's Text as a caption to the left of it, hides the
 // items whose Visibility is not Always, draws separators and leaves empty-space items empty.
 using System;
@@ -149,7 +149,10 @@ namespace DevExpress.XtraLayout
                 foreach (var item in root.AllItems())
                 {
                     bool shown = item.Shown;
-                    var r = new Rectangle(Indent + item.Location.X + scroll.X, Indent + item.Location.Y + scroll.Y, item.Size.Width, item.Size.Height);
+                    var size = item.Size;
+                    if (item.MaxSize.Width > 0) size.Width = Math.Min(size.Width, item.MaxSize.Width);
+                    if (item.MaxSize.Height > 0) size.Height = Math.Min(size.Height, item.MaxSize.Height);
+                    var r = new Rectangle(new Point(Indent + item.Location.X + scroll.X, Indent + item.Location.Y + scroll.Y), size);
                     if (shown)
                     {
                         right = Math.Max(right, item.Location.X + item.Size.Width);
@@ -162,7 +165,7 @@ namespace DevExpress.XtraLayout
                         int capW = !caption ? 0 : li.TextSize.Width > 0 ? li.TextSize.Width : TextRenderer.MeasureText(li.Text, Font).Width;
                         int gap = caption ? li.TextToControlDistance : 0;
                         if (caption && extra == null)
-                            Controls.Add(extras[item] = extra = new Label { AutoSize = false, TextAlign = ContentAlignment.MiddleLeft, UseMnemonic = false });
+                            Controls.Add(extras[item] = extra = new Label { AutoSize = false, AutoEllipsis = true, TextAlign = ContentAlignment.MiddleLeft, UseMnemonic = false });
                         if (extra != null)
                         {
                             extra.Text = li.Text;
