@@ -799,7 +799,7 @@ namespace IntegrationLib
                 }
                 else
                 {
-                    connectionStringBuilder.ConnectTimeout = int.MaxValue;
+                    connectionStringBuilder.ConnectTimeout = 0; // 0: no limit (int.MaxValue overflows the timer of the managed SqlClient)
                 }
 
                 return connectionStringBuilder.ConnectionString;
@@ -844,7 +844,7 @@ namespace IntegrationLib
                 }
                 else
                 {
-                    connectionStringBuilder.ConnectTimeout = int.MaxValue;
+                    connectionStringBuilder.ConnectTimeout = 0;
                 }
 
                 return connectionStringBuilder.ConnectionString;

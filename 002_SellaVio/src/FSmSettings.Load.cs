@@ -7,7 +7,6 @@ using System.ComponentModel;
 using System.Data.Entity;
 using System.Data.SqlClient;
 using System.Linq;
-using System.Windows.Forms;
 
 namespace SellaVio
 {

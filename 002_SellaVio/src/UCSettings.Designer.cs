@@ -434,7 +434,7 @@ namespace SellaVio
             contextButton7.Id = new System.Guid("8af5eb1e-416d-43ee-8fc4-241829624513");
             contextButton7.ImageOptionsCollection.ItemNormal.Image = ((System.Drawing.Image)(resources.GetObject("resource.Image")));
             contextButton7.Name = "btnStatus";
-            contextButton7.Visibility = DevExpress.Utils.ContextItemVisibility.Hidden;
+            contextButton7.Visibility = DevExpress.Utils.ContextItemVisibility.Visible;
             this.tvFolders.ContextButtons.Add(contextButton7);
             this.tvFolders.FocusBorderColor = System.Drawing.Color.Transparent;
             this.tvFolders.GridControl = this.gcFolders;
@@ -1350,7 +1350,7 @@ namespace SellaVio
             contextButton11.Id = new System.Guid("8af5eb1e-416d-43ee-8fc4-241829624513");
             contextButton11.ImageOptionsCollection.ItemNormal.Image = ((System.Drawing.Image)(resources.GetObject("resource.Image5")));
             contextButton11.Name = "btnStatus";
-            contextButton11.Visibility = DevExpress.Utils.ContextItemVisibility.Hidden;
+            contextButton11.Visibility = DevExpress.Utils.ContextItemVisibility.Visible;
             this.tvFirms.ContextButtons.Add(contextButton11);
             this.tvFirms.FocusBorderColor = System.Drawing.Color.Transparent;
             this.tvFirms.GridControl = this.gcFirms;

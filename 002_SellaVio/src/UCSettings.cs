@@ -114,7 +114,7 @@ namespace SellaVio
 
         /// <summary>
         /// "Kaydet" on "Program ve Servis Ayarları": saves the database and service settings, then tests
-        /// the connection and, when it answers, brings the database schema up to date.
+        /// the connection and, when the database answers, brings its schema up to date.
         /// </summary>
         private void OfficeNavigationBar1_ItemClick(object sender, DevExpress.XtraBars.Navigation.NavigationBarItemEventArgs e)
         {

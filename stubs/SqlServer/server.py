@@ -414,8 +414,7 @@ class Handler(socketserver.BaseRequestHandler):
                 if typ == 0x12:
                     self.send(0x04, self.prelogin_response())
                 elif typ == 0x10:
-                    if not self.login(data):
-                        return
+                    self.login(data)
                 elif self.session is None:
                     return
                 else:
@@ -618,6 +617,7 @@ class Handler(socketserver.BaseRequestHandler):
 class Server(socketserver.ThreadingMixIn, socketserver.TCPServer):
     daemon_threads = True
     allow_reuse_address = True
+    request_queue_size = 64
 
 
 def seed(engine):

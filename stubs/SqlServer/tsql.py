@@ -752,9 +752,13 @@ class Session(object):
         if self.tran:
             self.tran['level'] += 1
             return None
-        for name, _ in self.engine.databases():   # attach before BEGIN: SQLite cannot attach in a transaction
-            if self.engine.db_path(name) and name.lower() != self.db.lower():
-                self.schema(name)
+        # attach before BEGIN (SQLite cannot attach inside a transaction), as many as SQLite allows
+        for name, _ in self.engine.databases():
+            if len(self.attached) < 9 and self.engine.db_path(name) and name.lower() != self.db.lower():
+                try:
+                    self.schema(name)
+                except SqlError:
+                    pass
         self.conn.execute('BEGIN')
         with self.engine.lock:
             self.engine.trans_seq += 1
@@ -797,6 +801,11 @@ class Session(object):
             events.append(('error', e))
         except _Return:
             pass
+        except Exception as e:   # a fault of this server still answers as an error, not a dropped line
+            import traceback
+            if self.engine.log:
+                self.engine.log(traceback.format_exc())
+            events.append(('error', SqlError(50000, 'Internal error of the SQL Server stand-in: %r' % e)))
         return events
 
     def run_block(self, stmts, a, b, vars_, events):
@@ -943,7 +952,36 @@ class Session(object):
             return self.exec_dml([Tok('id', 'DELETE'), Tok('id', 'FROM')] + s[2:], vars_, events, count=False)
         if u in ('SELECT', 'INSERT', 'UPDATE', 'DELETE', 'WITH'):
             return self.exec_dml(s, vars_, events)
+        if u == 'BACKUP':
+            return self.exec_backup(s, vars_, events)
         raise SqlError(102 if u else 102, "Incorrect syntax near '%s'." % s[0].v)
+
+    def exec_backup(self, s, vars_, events):
+        """BACKUP DATABASE name TO DISK = 'file' [WITH ...]: copies the database file and records the
+        backup in msdb.dbo.backupset, as SQL Server does."""
+        if len(s) < 6 or s[1].u != 'DATABASE' or s[3].u != 'TO' or s[4].u != 'DISK' or not isop(s[5], '='):
+            raise SqlError(102, "Incorrect syntax near 'BACKUP'.")
+        name = self.engine.db_name(s[2].v if s[2].k != 'var' else vars_.get(s[2].v.lower(), (0, ''))[1])
+        if not name or not self.engine.db_path(name):
+            raise SqlError(911, "Database '%s' does not exist. Make sure that the name is entered correctly."
+                           % s[2].v)
+        path = self.eval_expr(s[6:7], vars_)
+        start = now_str()
+        try:
+            dst = sqlite3.connect(path)
+            src = self.open(name)
+            src.backup(dst)
+            src.close()
+            dst.close()
+        except (sqlite3.Error, OSError) as e:
+            raise SqlError(3201, 'Cannot open backup device \'%s\'. Operating system error: %s' % (path, e))
+        msdb = self.schema('msdb')
+        self.query('INSERT INTO %s.backupset (database_name, backup_start_date, backup_finish_date, type, '
+                   'backup_size) VALUES (@n, @s, @f, \'D\', @z)' % msdb,
+                   {'@n': (None, name), '@s': (None, start), '@f': (None, now_str()),
+                    '@z': (None, float(os.path.getsize(path)))})
+        events.append(('info', 3014, 'BACKUP DATABASE successfully processed.'))
+        events.append(('done', None, 0))
 
     def exec_set(self, s, vars_, events):
         if len(s) > 1 and s[1].k == 'var':
