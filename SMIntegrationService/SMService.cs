@@ -61,6 +61,7 @@ namespace SMIntegrationService
                 Run(Helper.PostVirman);
                 Run(() => MivoriaSM.BulkUpdateOrderStatus());
                 Run(() => MivoriaSM.BulkUpdateVirmanStatus());
+                Run(cLogoUtils.CheckChangedProducts);
                 Run(() => MivoriaSM.BulkUpdateProducts());
             }
             finally

@@ -13,6 +13,7 @@ import threading
 import time
 import uuid
 
+sys.dont_write_bytecode = True   # keep the repository free of __pycache__
 sys.path.insert(0, os.path.dirname(os.path.abspath(__file__)))
 import tsql  # noqa: E402
 from tsql import SqlError  # noqa: E402

@@ -565,6 +565,7 @@ def setup_connection(conn):
         conn.create_function(name, n, f)
     conn.create_function('concat', -1, lambda *a: ''.join('' if x is None else convert_value(x, ('nvarchar', -1)) for x in a))
     conn.create_function('tsql_convert', -1, _udf_convert)
+    conn.create_function('col_name', 2, lambda o, c: None)
     conn.create_function('eomonth', 1, lambda v: None if parse_dt(v) is None else
                          (add_months(parse_dt(v).replace(day=1), 1) - datetime.timedelta(days=1)).strftime('%Y-%m-%d'))
 
@@ -759,7 +760,12 @@ class Session(object):
                     self.schema(name)
                 except SqlError:
                     pass
-        self.conn.execute('BEGIN')
+        # IMMEDIATE takes the write lock now (waiting on the busy timeout), so a transaction that reads and
+        # then writes cannot fail on a lock upgrade when other sessions write at the same time
+        try:
+            self.conn.execute('BEGIN IMMEDIATE')
+        except sqlite3.Error as e:
+            raise self.sqlite_error(e)
         with self.engine.lock:
             self.engine.trans_seq += 1
             tid = self.engine.trans_seq
@@ -1398,6 +1404,17 @@ class Session(object):
         u = s[0].u
         # SELECT @v = expr [, ...] assigns variables
         assign = u == 'SELECT' and len(s) > 2 and s[1].k == 'var' and isop(s[2], '=') and s[1].v[:2] != '@@'
+        targets = []
+        if assign:   # SELECT @a = expr, @b = expr ...: run the expressions, assign from the last row
+            _, items = select_items(s, 0)
+            body = []
+            for k, (a, b) in enumerate(items):
+                if not (s[a].k == 'var' and b - a > 2 and isop(s[a + 1], '=')):
+                    raise SqlError(141, 'A SELECT statement that assigns a value to a variable must not be '
+                                        'combined with data-retrieval operations.')
+                targets.append(s[a])
+                body += ([Tok('op', ',')] if k else []) + s[a + 2:b]
+            s = s[:1] + body + s[items[-1][1]:]
         toks = self.translate(s, vars_)
         sql = emit(toks)
         if self.rowcount_limit and u in ('SELECT', 'WITH') and 'LIMIT' not in sql.upper():
@@ -1415,12 +1432,11 @@ class Session(object):
             return
         if assign:
             self.rowcount = len(rows)
-            items = select_items(s, 0)
             if rows:
-                for idx, (a, b) in enumerate(items[1]):
-                    n = s[a].v.lower()
+                for idx, t in enumerate(targets):
+                    n = t.v.lower()
                     if n not in vars_:
-                        raise SqlError(137, 'Must declare the scalar variable "%s".' % s[a].v)
+                        raise SqlError(137, 'Must declare the scalar variable "%s".' % t.v)
                     vars_[n] = (vars_[n][0], convert_value(rows[-1][idx], vars_[n][0]))
             events.append(('done', None if self.nocount else len(rows), 0xC1))
             return
@@ -1586,6 +1602,10 @@ class Session(object):
                     "THEN 'NO' ELSE 'YES' END AS IS_NULLABLE, lower(CASE WHEN instr(p.type, '(') THEN substr(p.type, 1, "
                     "instr(p.type, '(') - 1) ELSE p.type END) AS DATA_TYPE FROM %s.sqlite_master m JOIN "
                     "pragma_table_info(m.name, '%s') p WHERE m.type IN ('table', 'view'))" % (dbname, schema, schema))
+        if what in ('sys.default_constraints', 'sys.foreign_keys', 'sys.check_constraints', 'sys.key_constraints'):
+            # constraints are not kept as objects by this server: an empty set with the columns read
+            return ("(SELECT NULL AS name, NULL AS object_id, NULL AS parent_object_id, NULL AS parent_column_id, "
+                    "NULL AS referenced_object_id, NULL AS type WHERE 0)")
         if what == 'sys.schemas':
             return "(SELECT 'dbo' AS name, 1 AS schema_id)"
         raise SqlError(208, "Invalid object name '%s'." % what)

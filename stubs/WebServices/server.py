@@ -5,11 +5,11 @@ and its websocket (wss://frontapi.smagent.example), the e-invoice lookup (api.ef
 the SOAP PostBoxService (CheckGibUser, http://127.0.0.1:8086/PostBoxService) and the update feed
 (download.updates.example). Answers come from data.json; what it is sent is kept in STATE_DIR/*.json
 and can be read back with GET /_state/<name> on any host. Python 3 standard library only."""
-import base64, hashlib, json, os, socket, ssl, struct, sys, threading, time, uuid
+import base64, hashlib, json, os, ssl, struct, sys, threading, time
 import email.parser, email.policy
 import xml.etree.ElementTree as ET
 from http.server import BaseHTTPRequestHandler, ThreadingHTTPServer
-from urllib.parse import urlsplit, parse_qs, quote
+from urllib.parse import urlsplit, parse_qs
 from xml.sax.saxutils import escape
 
 HERE = os.path.dirname(os.path.abspath(__file__))
@@ -17,7 +17,7 @@ DATA = json.load(open(os.environ.get("WS_DATA", os.path.join(HERE, "data.json"))
 STATE_DIR = os.environ.get("WS_STATE_DIR", "/tmp/webservices-state")
 CERT_DIR = os.environ.get("WS_CERT_DIR", "/var/lib/sellavio-webservices")
 LOCK = threading.Lock()
-SOCKETS = []  # open websocket connections: dicts {app, channels, conn, lock}
+SOCKETS = []  # open websocket connections: dicts {app, channels, sock, lock}
 TEMPURI = "http://tempuri.org/"
 
 

@@ -15,12 +15,13 @@ for h in $HOSTS; do
   grep -Eq "^127\.0\.0\.1[[:space:]].*\b$h\b" /etc/hosts || echo "127.0.0.1 $h" >> /etc/hosts
 done
 
-up() { curl -s -o /dev/null --max-time 3 "http://127.0.0.1:8086/PostBoxService" \
-       && curl -s -o /dev/null --max-time 3 --cacert "$CERTS/ca.crt" "https://frontapi.mivoria.com/_state/logins"; }
+up() { python3 -c "import ssl, urllib.request as u
+u.urlopen('http://127.0.0.1:8086/PostBoxService', timeout=3)
+u.urlopen('https://frontapi.mivoria.com/_state/logins', timeout=3, context=ssl.create_default_context(cafile='$CERTS/ca.crt'))" 2>/dev/null; }
 
 if [ ! -f "$CERTS/server.crt" ]; then
   cd "$CERTS"
-  openssl req -x509 -newkey rsa:2048 -nodes -days 3650 -subj "/CN=SellaVio Test CA" \
+  openssl req -x509 -newkey rsa:2048 -nodes -days 3650 -subj "/CN=SellaVio Test CA $(date +%s)" \
     -keyout ca.key -out ca.crt -addext "basicConstraints=critical,CA:TRUE" -addext "keyUsage=critical,keyCertSign,cRLSign" 2>/dev/null
   SAN=$(printf 'DNS:%s,' $HOSTS)IP:127.0.0.1
   openssl req -newkey rsa:2048 -nodes -subj "/CN=frontapi.mivoria.com" -keyout server.key -out server.csr 2>/dev/null
@@ -31,7 +32,10 @@ fi
 if ! cmp -s "$CERTS/ca.crt" /usr/local/share/ca-certificates/sellavio-test-ca.crt; then
   cp "$CERTS/ca.crt" /usr/local/share/ca-certificates/sellavio-test-ca.crt
   update-ca-certificates >/dev/null 2>&1
-  if command -v cert-sync >/dev/null; then cert-sync /etc/ssl/certs/ca-certificates.crt >/dev/null 2>&1; fi
+fi
+# Mono keeps its own store: cert-sync copies the system bundle into it (once per CA)
+if command -v cert-sync >/dev/null && ! cmp -s "$CERTS/ca.crt" "$CERTS/mono-synced.crt"; then
+  cert-sync /etc/ssl/certs/ca-certificates.crt >/dev/null 2>&1 && cp "$CERTS/ca.crt" "$CERTS/mono-synced.crt"
 fi
 
 if up; then echo "WebServices stand-in already running"; exit 0; fi
