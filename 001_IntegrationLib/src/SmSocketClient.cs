@@ -48,6 +48,8 @@ namespace SMIntegrationService
         private readonly string token;
         private readonly SmSocketOptions options;
         private readonly ConcurrentDictionary<string, Action<SocketMessage>> handlers = new ConcurrentDictionary<string, Action<SocketMessage>>();
+        // The live client of each url and token: Helper.StopWSAsync disconnects through a new instance.
+        private static readonly ConcurrentDictionary<string, SmSocketClient> live = new ConcurrentDictionary<string, SmSocketClient>();
         private readonly SemaphoreSlim sendLock = new SemaphoreSlim(1, 1);
         private ClientWebSocket socket;
         private volatile bool stopped;
@@ -79,6 +81,7 @@ namespace SMIntegrationService
                 {
                     await ws.ConnectAsync(new Uri(url.TrimEnd('/') + "/?token=" + Uri.EscapeDataString(token ?? "")), CancellationToken.None);
                     socket = ws;
+                    live[url + "|" + token] = this;
                     Connected?.Invoke(this, EventArgs.Empty);
                     foreach (var channel in handlers.Keys)
                         await SendSubscribeAsync(channel);
@@ -103,6 +106,7 @@ namespace SMIntegrationService
         public async Task DisconnectAsync()
         {
             stopped = true;
+            if (live.TryRemove(url + "|" + token, out var running) && running != this) { await running.DisconnectAsync(); return; }
             var ws = socket;
             if (ws == null) return;
             try

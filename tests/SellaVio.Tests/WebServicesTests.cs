@@ -199,7 +199,7 @@ namespace SellaVio.Tests
         }
 
         [Fact]
-        public void Job20_RunWSAsync_SubscribesAndLogsTheServicesMessages()
+        public void Job20_RunWSAsync_LogsTheServicesMessages_StopWSAsync_Disconnects()
         {
             Ready();
             var lines = new ConcurrentQueue<string>();
@@ -212,6 +212,9 @@ namespace SellaVio.Tests
                 for (int i = 0; i < 300 && !lines.Any(l => l.Contains("Type: stockUpdate")); i++) Thread.Sleep(200);
                 Assert.Contains("Web Socket aboneliği başlatıldı. App: Sella Demo", lines);
                 Assert.Contains("[{\"code\":\"URUN-001\",\"stock\":12},{\"code\":\"URUN-002\",\"stock\":0}] ürünleri için işlem yapılacak.", lines);
+                Helper.StopWSAsync();
+                for (int i = 0; i < 50 && !lines.Contains("Web Socket bağlantısı koptu! App: Sella Demo"); i++) Thread.Sleep(200);
+                Assert.Contains("Web Socket bağlantısı koptu! App: Sella Demo", lines);
             }
             finally
             {
