@@ -478,7 +478,7 @@ class Server(ThreadingHTTPServer):
 
     def __init__(self, port, tls):
         self.tls = tls
-        super().__init__(("0.0.0.0", port), Handler)
+        super().__init__(("127.0.0.1", port), Handler)
 
     def handle_error(self, request, client_address):
         log("connection from %s:%s dropped: %r" % (client_address + (sys.exc_info()[1],)))
