@@ -1,7 +1,6 @@
 using System.Collections.Specialized;
 using System.IO;
 using System.Net;
-using System.Web;
 using IntegrationLib;
 
 namespace SMIntegrationService
@@ -17,7 +16,14 @@ namespace SMIntegrationService
             var args = new NameValueCollection(request.QueryString);
             if (request.HasEntityBody)
                 using (var reader = new StreamReader(request.InputStream, request.ContentEncoding))
-                    args.Add(HttpUtility.ParseQueryString(reader.ReadToEnd()));
+                    foreach (var pair in reader.ReadToEnd().Split('&'))
+                    {
+                        // Form fields are parsed here: System.Web's HttpUtility swaps Mono's configuration
+                        // system for the web one, after which the e-invoice client's endpoint is not found.
+                        var parts = pair.Split(new[] { '=' }, 2);
+                        if (parts[0].Length > 0)
+                            args.Add(WebUtility.UrlDecode(parts[0]), parts.Length > 1 ? WebUtility.UrlDecode(parts[1]) : "");
+                    }
             return Respond(request.Url.AbsolutePath.Trim('/'), args);
         }
 

@@ -51,14 +51,14 @@ namespace SellaVio.Tests
         public void GetAndPostQuery_PostsEachPage()
         {
             string type = "items-" + Guid.NewGuid().ToString("N");
-            string answer = Ask("GetAndPostQuery", "sqlString=" + Uri.EscapeDataString("SELECT CODE FROM LG_001_ITEMS") + "&type=" + type
-                + "&endpoint=" + Uri.EscapeDataString("https://api.smagent.example:1909/RawData") + "&limit=4&timeLimit=1&app=101");
+            string answer = Ask("GetAndPostQuery", "sqlString=" + Uri.EscapeDataString("SELECT CODE FROM LG_001_ITEMS WHERE CODE IN ('KLM-001', 'DFT-A4', 'CNT-SRT')")
+                + "&type=" + type + "&endpoint=" + Uri.EscapeDataString("https://api.smagent.example:1909/RawData") + "&limit=2&timeLimit=1&app=101");
             Assert.Equal("Başarılı!", answer);
             using (var client = new WebClient { Encoding = Encoding.UTF8 })
             {
                 var pages = JArray.Parse(client.DownloadString("https://api.smagent.example:1909/_state/rawdata")).Where(p => (string)p["type"] == type).ToList();
                 Assert.Equal(new[] { "0", "1" }, pages.Select(p => (string)p["page"]));
-                Assert.Equal(6, pages.Sum(p => ((JArray)p["data"]).Count));
+                Assert.Equal(new[] { 2, 1 }, pages.Select(p => ((JArray)p["data"]).Count));
             }
         }
 
@@ -73,14 +73,26 @@ namespace SellaVio.Tests
                 var firm = db.SMFirms.Add(new SMFirm { Name = "Test", Logo_CompanyNr = 1, Logo_PeriodNr = 1 });
                 var store = db.SMSanalMagazas.Add(new SMSanalMagaza { StoreName = "Virman", SanalMagazaAciklamasi = "Virman", StoreId = storeId });
                 db.SaveChanges();
-                db.SMSanalMagazaSettings.Add(new SMSanalMagazaSetting { SanalMagazaId = store.Id, FirmaId = firm.Id, LOGO_POST_TYPE = 0 });
-                db.SMSales.Add(new SMSale { OrderId = orderId, SanalMagazaId = store.Id, ERPID = 1, LogoCode = "SIP-1", SaleDate = DateTime.Now });
+                var settings = db.SMSanalMagazaSettings.Add(new SMSanalMagazaSetting { SanalMagazaId = store.Id, FirmaId = firm.Id, LOGO_POST_TYPE = 0 });
+                // Logo order slip 1 of firm 001 (seed) was invoiced as SF000001.
+                var sale = db.SMSales.Add(new SMSale { OrderId = orderId, SanalMagazaId = store.Id, ERPID = 1, LogoCode = "SIP-1", SaleDate = DateTime.Now });
                 db.SaveChanges();
+                try
+                {
+                    string data = "{\"store\":" + storeId + ",\"start_date\":\"2026-01-01\",\"end_date\":\"2026-12-31\",\"orders\":[{\"id\":\"" + orderId + "\"}]}";
+                    var row = JArray.Parse(Ask("GetApiJson", "type=Virman&data=" + Uri.EscapeDataString(data))).Single();
+                    Assert.Equal("SF000001", (string)row["InvoiceNumber"]);
+                    Assert.Equal("SIP-1", (string)row["OrderNumber"]);
+                }
+                finally
+                {
+                    db.SMSales.Remove(sale);
+                    db.SMSanalMagazaSettings.Remove(settings);
+                    db.SMSanalMagazas.Remove(store);
+                    db.SMFirms.Remove(firm);
+                    db.SaveChanges();
+                }
             }
-            string data = "{\"store\":" + storeId + ",\"orders\":[{\"id\":\"" + orderId + "\"}]}";
-            var rows = JArray.Parse(Ask("GetApiJson", "type=Virman&data=" + Uri.EscapeDataString(data)));
-            Assert.Equal("SF000001", (string)rows.Single()["InvoiceNumber"]);
-            Assert.Equal("SIP-1", (string)rows.Single()["OrderNumber"]);
         }
     }
 }
