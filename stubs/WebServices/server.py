@@ -188,8 +188,7 @@ class Handler(BaseHTTPRequestHandler):
             self.wfile.write(body)
 
     def body(self):
-        n = int(self.headers.get("Content-Length") or 0)
-        return self.rfile.read(n) if n else b""
+        return self.raw_body
 
     def form(self):
         """Fields of a urlencoded or multipart body: {name: str}, files: {name: (filename, bytes)}."""
@@ -230,6 +229,9 @@ class Handler(BaseHTTPRequestHandler):
         self.route("POST")
 
     def route(self, method):
+        # the body is always read, so that a request answered early (401) leaves nothing on a kept-alive connection
+        n = int(self.headers.get("Content-Length") or 0)
+        self.raw_body = self.rfile.read(n) if n else b""
         url = urlsplit(self.path)
         self.url, self.query = url.path.rstrip("/") or "/", {k: v[0] for k, v in parse_qs(url.query).items()}
         if self.url.startswith("/_state"):
