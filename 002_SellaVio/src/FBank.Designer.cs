@@ -19,13 +19,10 @@ namespace SellaVio
             this.txtBankDefinition = new DevExpress.XtraEditors.TextEdit();
             this.lblBankAccount = new DevExpress.XtraEditors.LabelControl();
             this.leBankAccount = new DevExpress.XtraEditors.LookUpEdit();
-            this.lblOdemePlani = new DevExpress.XtraEditors.LabelControl();
-            this.txtOdemePlani = new DevExpress.XtraEditors.TextEdit();
             this.btnSave = new DevExpress.XtraEditors.SimpleButton();
             this.btnCancel = new DevExpress.XtraEditors.SimpleButton();
             ((System.ComponentModel.ISupportInitialize)(this.txtBankDefinition.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.leBankAccount.Properties)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.txtOdemePlani.Properties)).BeginInit();
             this.SuspendLayout();
             // 
             // lblBankDefinition
@@ -65,36 +62,22 @@ namespace SellaVio
             this.leBankAccount.Size = new System.Drawing.Size(300, 24);
             this.leBankAccount.TabIndex = 1;
             // 
-            // lblOdemePlani
-            // 
-            this.lblOdemePlani.Location = new System.Drawing.Point(12, 86);
-            this.lblOdemePlani.Name = "lblOdemePlani";
-            this.lblOdemePlani.Size = new System.Drawing.Size(120, 16);
-            this.lblOdemePlani.Text = "Ödeme Planı";
-            // 
-            // txtOdemePlani
-            // 
-            this.txtOdemePlani.Location = new System.Drawing.Point(140, 82);
-            this.txtOdemePlani.Name = "txtOdemePlani";
-            this.txtOdemePlani.Size = new System.Drawing.Size(300, 24);
-            this.txtOdemePlani.TabIndex = 2;
-            // 
             // btnSave
             // 
-            this.btnSave.Location = new System.Drawing.Point(254, 122);
+            this.btnSave.Location = new System.Drawing.Point(254, 88);
             this.btnSave.Name = "btnSave";
             this.btnSave.Size = new System.Drawing.Size(90, 28);
-            this.btnSave.TabIndex = 3;
+            this.btnSave.TabIndex = 2;
             this.btnSave.Text = "Kaydet";
             this.btnSave.Click += new System.EventHandler(this.BtnSave_Click);
             // 
             // btnCancel
             // 
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
-            this.btnCancel.Location = new System.Drawing.Point(350, 122);
+            this.btnCancel.Location = new System.Drawing.Point(350, 88);
             this.btnCancel.Name = "btnCancel";
             this.btnCancel.Size = new System.Drawing.Size(90, 28);
-            this.btnCancel.TabIndex = 4;
+            this.btnCancel.TabIndex = 3;
             this.btnCancel.Text = "Vazgeç";
             // 
             // FBank
@@ -102,13 +85,11 @@ namespace SellaVio
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.CancelButton = this.btnCancel;
-            this.ClientSize = new System.Drawing.Size(456, 162);
+            this.ClientSize = new System.Drawing.Size(456, 128);
             this.Controls.Add(this.lblBankDefinition);
             this.Controls.Add(this.txtBankDefinition);
             this.Controls.Add(this.lblBankAccount);
             this.Controls.Add(this.leBankAccount);
-            this.Controls.Add(this.lblOdemePlani);
-            this.Controls.Add(this.txtOdemePlani);
             this.Controls.Add(this.btnSave);
             this.Controls.Add(this.btnCancel);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
@@ -120,7 +101,6 @@ namespace SellaVio
             this.Load += new System.EventHandler(this.FBank_Load);
             ((System.ComponentModel.ISupportInitialize)(this.txtBankDefinition.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.leBankAccount.Properties)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.txtOdemePlani.Properties)).EndInit();
             this.ResumeLayout(false);
         }
 
@@ -128,8 +108,6 @@ namespace SellaVio
         private DevExpress.XtraEditors.TextEdit txtBankDefinition;
         private DevExpress.XtraEditors.LabelControl lblBankAccount;
         private DevExpress.XtraEditors.LookUpEdit leBankAccount;
-        private DevExpress.XtraEditors.LabelControl lblOdemePlani;
-        private DevExpress.XtraEditors.TextEdit txtOdemePlani;
         private DevExpress.XtraEditors.SimpleButton btnSave;
         private DevExpress.XtraEditors.SimpleButton btnCancel;
     }

@@ -37,7 +37,6 @@ namespace SellaVio
         private void FBank_Load(object sender, EventArgs e)
         {
             txtBankDefinition.Text = _bank.BankDefinition;
-            txtOdemePlani.Text = _bank.OdemePlani;
             try
             {
                 string table = cLogoUtils.TableNameWithFirm(_logoCompanyNr.ToString(), "BANKACC");
@@ -69,7 +68,6 @@ namespace SellaVio
                 bank.ERPHesapKodu = hesap?.CODE;
                 bank.ERPHesapAciklama = hesap?.DEFINITION_;
                 bank.ERPID = hesap?.LOGICALREF ?? 0;
-                bank.OdemePlani = txtOdemePlani.Text;
                 db.SaveChanges();
             }
             DialogResult = DialogResult.OK;

@@ -6,6 +6,7 @@ using DevExpress.Utils.Extensions;
 using DevExpress.Data.Filtering;
 using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraGrid.Views.Grid;
+using SMIntegrationService;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Drawing.Printing;

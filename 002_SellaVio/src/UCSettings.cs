@@ -3,6 +3,7 @@ using IntegrationLib;
 using System;
 using System.Collections.Generic;
 using System.Data.Entity;
+using System.Data.SqlClient;
 using System.IO;
 using System.Linq;
 using System.Drawing;
@@ -127,10 +128,16 @@ namespace SellaVio
             Helper.ServiceTimer = ucServiceSettings1.timerValue.ToString();
             Helper.SetServiceSettings();
 
+            // The database may not exist yet: the server and the login are tried on master (with the
+            // test's time limit), and UpdateDb then creates or migrates the database.
+            string errorMessage = "";
+            bool serverAnswers;
+            using (var master = new SqlConnection(new SqlConnectionStringBuilder(Helper.GetConnectionString(true)) { InitialCatalog = "master" }.ConnectionString))
+                try { master.Open(); serverAnswers = true; } catch { serverAnswers = false; }
+            bool updated = serverAnswers && Helper.UpdateDb(ref errorMessage);
             if (Helper.ConnectionTest())
             {
-                string errorMessage = "";
-                if (Helper.UpdateDb(ref errorMessage))
+                if (updated)
                     XtraMessageBox.Show("Ayarlar kaydedildi. Veritabanı bağlantısı başarılı.", "Bilgi", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Information);
                 else
                     XtraMessageBox.Show("Ayarlar kaydedildi ancak veritabanı güncellenemedi.\n" + errorMessage, "Hata", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
@@ -177,11 +184,6 @@ namespace SellaVio
         /// </summary>
         private void HyperlinkLabelControl1_Click(object sender, EventArgs e)
         {
-            if (string.IsNullOrWhiteSpace(txtSmUsername.Text))
-            {
-                XtraMessageBox.Show("Kullanıcı adı boş olamaz.", "Uyarı", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
-                return;
-            }
             string errorMessage = "";
             SMApp loginApp = MivoriaSM.LoginUser(txtSmUsername.Text, txtSmPassword.Text, ref errorMessage);
             if (loginApp == null)
@@ -285,11 +287,12 @@ namespace SellaVio
                             }
                             db.Entry(app).State = EntityState.Deleted;
                             db.SaveChanges();
-                            // Rebinds this grid and the main form's app list so the removed app
-                            // disappears from both.
+                            // Rebinds this grid and the main form's app and store lists so the removed
+                            // app disappears from both and its stores no longer show as active.
                             gcApis.DataSource = GetApps();
                             tvApis.RefreshData();
                             _MainForm.GetApps();
+                            _MainForm.GetStores();
                         }
                     }
                 }

@@ -145,7 +145,7 @@ def kw(t, *words):
 
 # ---------------------------------------------------------------- statements
 STARTS = {'SELECT', 'INSERT', 'UPDATE', 'DELETE', 'DECLARE', 'SET', 'IF', 'ELSE', 'BEGIN', 'END', 'COMMIT',
-          'ROLLBACK', 'SAVE', 'CREATE', 'ALTER', 'DROP', 'USE', 'EXEC', 'EXECUTE', 'WITH', 'PRINT', 'TRUNCATE',
+          'ROLLBACK', 'SAVE', 'CREATE', 'ALTER', 'DROP', 'USE', 'EXEC', 'EXECUTE', 'WITH',
           'RETURN', 'WHILE', 'BACKUP', 'MERGE', 'GO'}
 
 
@@ -939,9 +939,6 @@ class Session(object):
             return self.exec_declare(s, vars_, events)
         if u in ('BEGIN', 'COMMIT', 'ROLLBACK', 'SAVE'):
             return self.exec_tran(s, events)
-        if u == 'PRINT':
-            events.append(('info', 0, str(self.eval_expr(s[1:], vars_))))
-            return
         if u == 'RETURN':
             raise _Return()
         if u in ('EXEC', 'EXECUTE'):
@@ -952,10 +949,6 @@ class Session(object):
             return self.exec_alter(s, vars_, events)
         if u == 'DROP':
             return self.exec_drop(s, vars_, events)
-        if u == 'TRUNCATE':
-            if not kw(s[1] if len(s) > 1 else None, 'TABLE'):
-                raise SqlError(102, "Incorrect syntax near 'TRUNCATE'.")
-            return self.exec_dml([Tok('id', 'DELETE'), Tok('id', 'FROM')] + s[2:], vars_, events, count=False)
         if u in ('SELECT', 'INSERT', 'UPDATE', 'DELETE', 'WITH'):
             return self.exec_dml(s, vars_, events)
         if u == 'BACKUP':
@@ -1372,14 +1365,6 @@ class Session(object):
 
     def exec_drop(self, s, vars_, events):
         w = s[1].u if len(s) > 1 else None
-        if w == 'DATABASE':
-            if s[2].v.lower() == self.db.lower():
-                raise SqlError(3702, "Cannot drop database \"%s\" because it is currently in use." % s[2].v)
-            key = s[2].v.lower()
-            if key in self.attached:
-                self.conn.execute('DETACH DATABASE ' + self.attached.pop(key))
-            self.engine.drop_db(s[2].v)
-            return self.ddl_done(events)
         if w in ('TABLE', 'VIEW'):
             j = 2
             ifex = False
@@ -1400,7 +1385,7 @@ class Session(object):
         raise SqlError(102, "Incorrect syntax near '%s'." % (s[1].v if len(s) > 1 else 'DROP'))
 
     # -- DML
-    def exec_dml(self, s, vars_, events, count=True):
+    def exec_dml(self, s, vars_, events):
         u = s[0].u
         # SELECT @v = expr [, ...] assigns variables
         assign = u == 'SELECT' and len(s) > 2 and s[1].k == 'var' and isop(s[2], '=') and s[1].v[:2] != '@@'
@@ -1445,7 +1430,7 @@ class Session(object):
             self.identity = cur.lastrowid
         if u == 'WITH':
             u = next((t.u for t in s if t.u in ('INSERT', 'UPDATE', 'DELETE')), 'SELECT')
-        events.append(('done', None if (self.nocount or not count) else self.rowcount, CURCMD.get(u, 0xC1)))
+        events.append(('done', None if self.nocount else self.rowcount, CURCMD.get(u, 0xC1)))
 
     # -- translation of one DML statement (tokens) to SQLite
     def translate(self, s, vars_, cond=False):

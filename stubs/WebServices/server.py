@@ -127,7 +127,7 @@ def ws_read_frame(rfile):
 def ws_push(app_id, channel, mtype, data):
     sent = 0
     for c in list(SOCKETS):
-        if (app_id is None or c["app"]["id"] == app_id) and channel in c["channels"]:
+        if c["app"]["id"] == app_id and channel in c["channels"]:
             try:
                 ws_send(c, {"event": "message", "channel": channel, "type": mtype, "data": data})
                 sent += 1
@@ -184,8 +184,7 @@ class Handler(BaseHTTPRequestHandler):
         for k, v in headers:
             self.send_header(k, v)
         self.end_headers()
-        if self.command != "HEAD":
-            self.wfile.write(body)
+        self.wfile.write(body)
 
     def body(self):
         return self.raw_body
@@ -219,9 +218,6 @@ class Handler(BaseHTTPRequestHandler):
     def host(self):
         return (self.headers.get("Host") or "127.0.0.1").split(":")[0].lower() if hasattr(self, "headers") else "-"
 
-    def do_HEAD(self):
-        self.do_GET()
-
     def do_GET(self):
         self.route("GET")
 
@@ -250,11 +246,7 @@ class Handler(BaseHTTPRequestHandler):
             self.reply(500, {"message": "Server Error", "error": repr(ex)})
 
     def state_get(self):
-        name = self.url[len("/_state"):].strip("/")
-        if not name:
-            names = sorted(f[:-5] for f in os.listdir(STATE_DIR) if f.endswith(".json"))
-            return self.reply(200, {n: state_read(n, None) for n in names})
-        self.reply(200, state_read(name, None))
+        self.reply(200, state_read(self.url[len("/_state"):].strip("/"), None))
 
     # frontapi.mivoria.com: login and stores
     def h_frontapi_mivoria_com(self, method):
@@ -375,13 +367,8 @@ class Handler(BaseHTTPRequestHandler):
         self.reply(200, {"message": "FIRM_FOUND", "data": {"Identifier": t["identifier"], "Title": t["title"],
                                                            "Alias": t["alias"], "Gb": t["gb"], "Type": t["type"]}})
 
-    # frontapi.smagent.example: the agent websocket, and /_push to send a message to subscribers
+    # frontapi.smagent.example: the agent websocket
     def h_frontapi_smagent_example(self, method):
-        if method == "POST" and self.url == "/_push":
-            msg = json.loads(self.body() or b"{}")
-            app = int(msg["app"]) if msg.get("app") else None
-            n = ws_push(app, msg.get("channel", "agent"), msg["type"], msg.get("data", []))
-            return self.reply(200, {"message": "success", "delivered": n})
         if self.headers.get("Upgrade", "").lower() != "websocket":
             return self.reply(400, {"message": "Websocket upgrade expected"})
         app = app_by_token(self.query.get("token"))
@@ -440,11 +427,6 @@ class Handler(BaseHTTPRequestHandler):
                 if channel == "agent":  # what is waiting for this app's agent is sent on subscription
                     for m in DATA.get("agent_messages", {}).get(str(conn["app"]["id"]), []):
                         ws_push(conn["app"]["id"], "agent", m["type"], m["data"])
-            elif event == "unsubscribe" and channel:
-                conn["channels"].discard(channel)
-                ws_send(conn, {"event": "unsubscribed", "channel": channel})
-            elif event == "ping":
-                ws_send(conn, {"event": "pong"})
 
     # download.updates.example (port 80): the update feed and the installer it names
     def h_feed(self, method):

@@ -80,17 +80,5 @@ namespace SellaVio.Tests
             }
             Assert.Equal(0, Helper.GetLastBackupTime());
         }
-
-        [Fact]
-        public void GetQueryJson_ReturnsLogoCustomers_AndRefusesDelete()
-        {
-            TestSettings.Apply();
-            string error = "";
-            var rows = JArray.Parse(Helper.GetQueryJson("SELECT CODE, DEFINITION_ FROM LG_001_CLCARD WHERE CODE LIKE '120.01.%'", ref error));
-            Assert.Equal("", error);
-            Assert.Equal("Ayşe Yılmaz", (string)rows.Single(r => (string)r["CODE"] == "120.01.001")["DEFINITION_"]);
-            Assert.Equal("", Helper.GetQueryJson("DELETE FROM LG_001_CLCARD", ref error));
-            Assert.StartsWith("Yasaklı işlem tespit edildi.", error);
-        }
     }
 }

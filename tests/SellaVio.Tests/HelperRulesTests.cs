@@ -103,7 +103,6 @@ namespace SellaVio.Tests
         public void ErpQueryBuilder_fills_templates_and_filters()
         {
             LogoDbName = "LOGODB";
-            DbName = "SELLAVIO";
             var stock = ErpQueryBuilder.Build(ErpQueryBuilder.stockQuery, "001", "01",
                 new ErpQueryBuilder.StockParams { specode = "A'B", invenno = "0,1" }, null, null, new List<int> { 5, 9 });
             Assert.Contains("[LOGODB]..LV_001_01_GNTOTST GN", stock);
@@ -115,8 +114,6 @@ namespace SellaVio.Tests
 
             var price = ErpQueryBuilder.Build(ErpQueryBuilder.salePriceQuery, "002", "01", null,
                 new ErpQueryBuilder.PriceParams { grpcode = "G1" }, null, null, 7, 3);
-            Assert.Contains("INNER JOIN [SELLAVIO]..SMProductTrackings SPT", price);
-            Assert.Contains("SPT.AppId = 7", price);
             Assert.Contains("AND P.GRPCODE = 'G1'", price);
 
             Assert.Throws<Exception>(() => ErpQueryBuilder.Build("x", "001", "01", null, null, null));

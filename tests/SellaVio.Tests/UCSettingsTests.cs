@@ -70,21 +70,46 @@ namespace SellaVio.Tests
             return row;
         }
 
-        [Fact]
-        public void Job2_SavesDatabaseSettingsEncryptedAndConnects()
+        /// <summary>How many databases of that name the server has, asked on master with the standard login.</summary>
+        static int DatabaseCount(string name)
         {
-            Migrated();
-            using (var main = new FMain())
+            var master = new System.Data.SqlClient.SqlConnectionStringBuilder { DataSource = "127.0.0.1", InitialCatalog = "master", UserID = "sa", Password = "Sella.2026" };
+            using (var connection = new System.Data.SqlClient.SqlConnection(master.ConnectionString))
+            using (var command = new System.Data.SqlClient.SqlCommand("SELECT COUNT(*) FROM sys.databases WHERE name = @name", connection))
             {
-                var uc = Settings(main);
-                SetText(uc, "txtDbPassword", Helper.DbPassword);
-                var boxes = AnswerBoxes(() => Call(uc, "OfficeNavigationBar1_ItemClick", null, null));
-                Assert.Equal(new[] { "Bilgi" }, boxes);
-                string stored = Helper.ReadRegedit("DbPassword", "").ToString();
-                Assert.NotEqual(Helper.DbPassword, stored);
-                Assert.Equal(Helper.DbPassword, Helper.DecryptString(stored));
-                Assert.True(Helper.ConnectionTest());
+                command.Parameters.AddWithValue("@name", name);
+                connection.Open();
+                return (int)command.ExecuteScalar();
             }
+        }
+
+        [Fact]
+        public void Job2_SaveCreatesANewDatabase_WrongPasswordCreatesNothing()
+        {
+            TestSettings.Apply();
+            string dbName = "NEWDB" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            try
+            {
+                using (var main = new FMain())
+                {
+                    var uc = Settings(main);
+                    SetText(uc, "txtDbName", dbName);
+                    SetText(uc, "txtDbPassword", "yanlis");
+                    Assert.Equal(new[] { "Hata" }, AnswerBoxes(() => Call(uc, "OfficeNavigationBar1_ItemClick", null, null)));
+                    Assert.Equal(0, DatabaseCount(dbName));
+
+                    SetText(uc, "txtDbPassword", "Sella.2026");
+                    Assert.Equal(new[] { "Bilgi" }, AnswerBoxes(() => Call(uc, "OfficeNavigationBar1_ItemClick", null, null)));
+                    string stored = Helper.ReadRegedit("DbPassword", "").ToString();
+                    Assert.NotEqual(Helper.DbPassword, stored);
+                    Assert.Equal(Helper.DbPassword, Helper.DecryptString(stored));
+                    Assert.Equal(dbName, Helper.ReadRegedit("DBName", "").ToString());
+                    Assert.True(Helper.ConnectionTest());
+                    using (var db = new DbModel())
+                        Assert.Equal(0, db.SMApps.Count());
+                }
+            }
+            finally { TestSettings.Apply(); }
         }
 
         [Fact]
@@ -126,15 +151,13 @@ namespace SellaVio.Tests
         }
 
         [Fact]
-        public void Login_FailedOrWithoutUserName_ShowsTheErrorAndSavesNothing()
+        public void Login_Failed_ShowsTheErrorAndSavesNothing()
         {
             Migrated();
             using (var main = new FMain())
             {
                 var uc = Settings(main);
                 int apps = new DbModel().SMApps.Count();
-                SetText(uc, "txtSmUsername", "");
-                Assert.Equal(new[] { "Uyarı" }, AnswerBoxes(() => Call(uc, "HyperlinkLabelControl1_Click", null, EventArgs.Empty)));
                 SetText(uc, "txtSmUsername", "anadolu@sellavio.example");
                 SetText(uc, "txtSmPassword", "yanlis");
                 Assert.Equal(new[] { "Hata" }, AnswerBoxes(() => Call(uc, "HyperlinkLabelControl1_Click", null, EventArgs.Empty)));
@@ -195,7 +218,11 @@ namespace SellaVio.Tests
                 using (var db = new DbModel())
                 {
                     Assert.False(db.SMApps.Any(p => p.App_Id == 102));
-                    Assert.All(db.SMSanalMagazas.Where(p => p.App_Id == 102).ToList(), p => Assert.Equal(Helper.Status.Pasif, p.Status));
+                    var removed = db.SMSanalMagazas.Where(p => p.App_Id == 102).ToList();
+                    Assert.All(removed, p => Assert.Equal(Helper.Status.Pasif, p.Status));
+                    var listed = ((System.Collections.IEnumerable)Field<DevExpress.XtraGrid.GridControl>(main, "gcStores").DataSource).Cast<object>()
+                        .Select(r => (int)r.GetType().GetProperty("Id").GetValue(r));
+                    Assert.Empty(listed.Intersect(removed.Select(p => p.Id)));
                 }
             }
         }
