@@ -136,8 +136,8 @@ namespace IntegrationLib
 
                 var retBool = sevkAdObj.Post();
 
-                // If Post fails but reports no error code and no validation errors, execution
-                // falls through and returns true, leaving errorMessage empty.
+                // If Post fails but reports no error code and no validation errors, a general
+                // error text is returned in errorMessage.
                 if (!retBool)
                 {
                     if (sevkAdObj.ErrorCode != 0)
@@ -156,6 +156,8 @@ namespace IntegrationLib
                         errorMessage = msg;
                         return false;
                     }
+                    errorMessage = "Sevkiyat Adresi Aktarılırken Hata: Post failed";
+                    return false;
                 }
                 else
                 {
