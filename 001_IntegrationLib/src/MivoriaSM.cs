@@ -472,7 +472,7 @@ namespace IntegrationLib
                         // settings and sets both identity fields to the placeholder number. The
                         // 11-character check further down then moves that value into TCKimlikNo
                         // and clears TaxCode.
-                        if (!string.IsNullOrEmpty(order.customer.code.ToString()) && order.customer.code == "BNPL")
+                        if (!string.IsNullOrEmpty(order.customer.code) && order.customer.code == "BNPL")
                         {
                             _smCustomer.LogoCode = smSettings.LogoBNPLCariCode;
                             _smCustomer.LogoStatus = true;
@@ -480,7 +480,7 @@ namespace IntegrationLib
                             _smCustomer.TCKimlikNo = "11111111111";
                             _smCustomer.ACCEPTEINV = 1;
                         }
-                        else if (!string.IsNullOrEmpty(order.customer.code.ToString()))
+                        else if (!string.IsNullOrEmpty(order.customer.code))
                         {
                             _smCustomer.ErpCode = order.customer.code.ToString().ToUpper();
                         }
@@ -508,7 +508,7 @@ namespace IntegrationLib
                             PostCode = order.invoice_address.postcode,
                             FullName = order.invoice_address.name?.ToUpper(),
                             Gsm = order.invoice_address.phone,
-                            ErpCode = order.invoice_address.erp_code.ToString()
+                            ErpCode = order.invoice_address.erp_code?.ToString()
                         };
 
 
@@ -816,8 +816,8 @@ namespace IntegrationLib
         }
 
         /// <summary>
-        /// Waits 2 seconds before the call. Any failure, including unparsable content, gives an
-        /// empty list instead of an exception.
+        /// Waits 2 seconds before the call. Any failure, including unparsable content, gives null
+        /// instead of an exception, so that callers can tell it from an empty store list.
         /// </summary>
         public static List<IntegrationLib.Mivoria.Concrete.Store> GetStores(string key, string token)
         {
@@ -843,7 +843,7 @@ namespace IntegrationLib
             catch (Exception ex)
             {
                 Helper.AddLogger.Fatal("Mağaza bilgileri getirilirken hata alındı." + uri + "\n(content:" + s + ")\n" + ex.Message + ExceptionHelper.LineNumber(ex));
-                return new List<Mivoria.Concrete.Store>();
+                return null;
             }
         }
         /// <summary>
@@ -1110,8 +1110,9 @@ namespace IntegrationLib
                     if (@result.message == "success")
                     {
 
+                        // A store list that could not be read leaves the stores as they are.
                         var stores = GetStores(user.App_Key, user.App_Token);
-                        CheckStores(stores, user);
+                        if (stores != null) CheckStores(stores, user);
                         user.ConnectionLost = false;
 
                     }

@@ -215,7 +215,7 @@ namespace SellaVio
             db.SaveChanges();
 
             var stores = MivoriaSM.GetStores(app.App_Key, app.App_Token);
-            MivoriaSM.CheckStores(stores, app);
+            if (stores != null) MivoriaSM.CheckStores(stores, app);
             // CheckStores sets StoreCount on the app; this context saves it.
             db.SaveChanges();
 

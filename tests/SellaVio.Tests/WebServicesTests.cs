@@ -80,6 +80,7 @@ namespace SellaVio.Tests
             {
                 var stores = new[] { 5001, 5002, 5003 }.Select(s => StoreOf(db, s)).ToList();
                 var sales = db.SMSales.Where(s => stores.Contains(s.SanalMagazaId)).ToList();
+                // TY-1002 comes with no customer code and no invoice-address ERP code
                 Assert.Equal(new[] { "HB-2001", "N11-3001", "TY-1001", "TY-1002" }, sales.Select(s => s.SaleCode).OrderBy(c => c));
                 var sale = sales.Single(s => s.SaleCode == "TY-1001");
                 Assert.Equal(new[] { 90m, 150m }, sale.SaleLines.Select(l => l.InvoiceAmount).OrderBy(a => a));
@@ -164,6 +165,7 @@ namespace SellaVio.Tests
         {
             Ready();
             SetApp(102, a => a.Password = Helper.EncryptString("eski-sifre"));
+            SetApp(101, a => a.App_Token = "suresi-dolmus"); // logs in, but its store list is refused
             try
             {
                 MivoriaSM.CheckUsers();
