@@ -94,10 +94,17 @@ namespace IntegrationLib
                                 {
                                     msg = (msg + " / " + Regex.Replace(ex.InnerException.Message, @"[^\u0020-\u007E]", string.Empty));
                                 }
-                                context.Response.ContentType = "text/json";
-                                context.Response.StatusCode = 500;
-                                context.Response.StatusDescription = "failed: " + msg;
-                                AddLogger.Info("Web İsteği Gönderilemedi :" + context.Response.StatusDescription);
+                                try
+                                {
+                                    context.Response.ContentType = "text/json";
+                                    context.Response.StatusCode = 500;
+                                    context.Response.StatusDescription = "failed: " + msg;
+                                }
+                                catch (InvalidOperationException)
+                                {
+                                    // Headers were already sent, so the status can no longer change.
+                                }
+                                AddLogger.Info("Web İsteği Gönderilemedi :failed: " + msg);
                                 
                             }
                             finally

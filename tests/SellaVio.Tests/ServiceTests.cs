@@ -1,7 +1,10 @@
 using System;
+using System.Diagnostics;
 using System.Linq;
 using System.Net;
+using System.Net.Sockets;
 using System.Text;
+using System.Threading;
 using IntegrationLib;
 using Newtonsoft.Json.Linq;
 using SMIntegrationService;
@@ -59,6 +62,42 @@ namespace SellaVio.Tests
                 var pages = JArray.Parse(client.DownloadString("https://api.smagent.example:1909/_state/rawdata")).Where(p => (string)p["type"] == type).ToList();
                 Assert.Equal(new[] { "0", "1" }, pages.Select(p => (string)p["page"]));
                 Assert.Equal(new[] { 2, 1 }, pages.Select(p => ((JArray)p["data"]).Count));
+            }
+        }
+
+        [Fact]
+        public void Service_KeepsAnsweringWhenAClientLeavesBeforeItsReply()
+        {
+            TestSettings.Apply();
+            string simple = "http://127.0.0.1:1995/GetQueryJson?sqlString=" + Uri.EscapeDataString("SELECT 1 AS a");
+            Func<bool> answers = () =>
+            {
+                try { using (var client = new WebClient()) return client.DownloadString(simple).Contains("\"a\""); }
+                catch (WebException) { return false; }
+            };
+            var info = new ProcessStartInfo("mono", "SMIntegrationService2.exe") { WorkingDirectory = AppDomain.CurrentDomain.BaseDirectory, UseShellExecute = false };
+            using (var service = Process.Start(info))
+            {
+                try
+                {
+                    for (int i = 0; i < 60 && !answers(); i++) Thread.Sleep(500);
+                    // a query whose reply takes long, asked by a client that leaves before it comes
+                    string query = Uri.EscapeDataString("SELECT a.name, b.name AS n2, c.name AS n3, a.name AS n4, b.name AS n5, c.name AS n6 FROM sys.tables a, sys.tables b, sys.tables c");
+                    using (var client = new TcpClient("127.0.0.1", 1995))
+                    {
+                        var request = Encoding.ASCII.GetBytes("GET /GetQueryJson?sqlString=" + query + " HTTP/1.1\r\nHost: 127.0.0.1\r\n\r\n");
+                        client.GetStream().Write(request, 0, request.Length);
+                        Thread.Sleep(100);
+                        client.LingerState = new LingerOption(true, 0);
+                    }
+                    Thread.Sleep(3000);
+                    Assert.False(service.HasExited);
+                    Assert.True(answers());
+                }
+                finally
+                {
+                    if (!service.HasExited) service.Kill();
+                }
             }
         }
 
