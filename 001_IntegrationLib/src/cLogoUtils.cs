@@ -803,7 +803,7 @@ WHERE ITM.CODE = '" + (ItemCode.Contains('\'') ? ItemCode.Replace("'", "''") : I
         /// Returns true when the code is free, meaning no card exists. The code is cut to 16
         /// characters before comparing, because that is the width this check assumes for CODE. The
         /// second database is used only when the table is missing from the first. It returns false
-        /// when neither database has the table or on error, which tells the caller "taken".
+        /// when neither database has the table or on error, with the reason in errormessage.
         /// </summary>
         public static bool CustomerControl(SMSanalMagazaSetting smSettings, string customerCode, ref string errormessage)
         {
@@ -826,6 +826,7 @@ WHERE ITM.CODE = '" + (ItemCode.Contains('\'') ? ItemCode.Replace("'", "''") : I
                 }
                 else
                 {
+                    errormessage = "Cari kart tablosu bulunamadı.";
                     result = false;
                 }
             }
@@ -839,8 +840,8 @@ WHERE ITM.CODE = '" + (ItemCode.Contains('\'') ? ItemCode.Replace("'", "''") : I
         }
 
         /// <summary>
-        /// Loops until CustomerControl reports the code as free. CustomerControl also returns false
-        /// on errors or a missing table, so in those cases the loop never ends. The incremented
+        /// Loops until CustomerControl reports the code as free. When CustomerControl reports an
+        /// error message, the loop stops and an empty code is returned. The incremented
         /// counter is written back to smSettings but not saved here.
         /// </summary>
         public static string GetNextCustomerCode(SMSanalMagazaSetting smSettings, SMFirm firm)
@@ -854,11 +855,17 @@ WHERE ITM.CODE = '" + (ItemCode.Contains('\'') ? ItemCode.Replace("'", "''") : I
                 {
                     while (true)
                     {
+                        errormessage = string.Empty;
                         next = Helper.FisNo(smSettings.CUSTOMERCODENEXTNUMBER, ref errormessage);
                         smSettings.CUSTOMERCODENEXTNUMBER = next;
                         result = smSettings.CUSTOMERSTARTCODE + smSettings.CUSTOMERCODENEXTNUMBER;
                         if (CustomerControl(smSettings, result, ref errormessage))
                         {
+                            break;
+                        }
+                        if (!string.IsNullOrEmpty(errormessage))
+                        {
+                            result = string.Empty;
                             break;
                         }
                     }
@@ -870,13 +877,22 @@ WHERE ITM.CODE = '" + (ItemCode.Contains('\'') ? ItemCode.Replace("'", "''") : I
                         // The firm number is passed through firmNoStr twice here. That is
                         // harmless, because an already three-digit value is returned unchanged.
                         string query = @"SELECT MAX(CODE) AS CODE FROM [" + Helper.LogoDbName + "].." + TableNameWithFirm(firmNoStr(firm.Logo_CompanyNr.ToString()), "CLCARD") + @" WHERE CODE LIKE '" + Quote(smSettings.CUSTOMERSTARTCODE) + @"%'";
-                        string Code = cLogoUtils.LogoExecuteScalar(query);
+                        string Code = string.IsNullOrEmpty(result) ? cLogoUtils.LogoExecuteScalar(query) : result;
+                        if (string.IsNullOrEmpty(Code))
+                            Code = smSettings.CUSTOMERSTARTCODE + smSettings.CUSTOMERCODENEXTNUMBER;
                         // MAX(CODE) compares strings, so the next code is built from the lexically
-                        // largest code with the prefix. When no code exists, Code is "" and
-                        // NextCode receives an empty string.
+                        // largest code with the prefix. When no code exists, the configured prefix
+                        // and counter are used as the starting point. Later passes continue from
+                        // the previous candidate.
                         result = cLogoUtils.NextCode(Code);
+                        errormessage = string.Empty;
                         if (CustomerControl(smSettings, result, ref errormessage))
                         {
+                            break;
+                        }
+                        if (!string.IsNullOrEmpty(errormessage))
+                        {
+                            result = string.Empty;
                             break;
                         }
 

@@ -144,6 +144,17 @@ namespace SellaVio.Tests
             }
         }
 
+        [Fact]
+        public void GetNextCustomerCode_FirstCodeOfAPrefixFollowsTheCounter()
+        {
+            using (var db = Prepare())
+            {
+                var firm = db.SMFirms.First();
+                var settings = new SMSanalMagazaSetting { FirmaId = firm.Id, UseNextCustomerCode = true, CUSTOMERSTARTCODE = "320.", CUSTOMERCODENEXTNUMBER = "000000000000" };
+                Assert.Equal("320.000000000001", cLogoUtils.GetNextCustomerCode(settings, firm));
+            }
+        }
+
         private static void LogoSql(string sql, params SqlParameter[] args)
         {
             using (var connection = new SqlConnection(Helper.GetLogoConnectionString()))
