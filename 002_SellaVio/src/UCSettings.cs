@@ -303,7 +303,7 @@ namespace SellaVio
                 var appId = Helper.ObjToInt(tvApis.GetRowCellValue(rowHandle, "Id"));
                 // The Color cell holds an HTML colour string such as "#FF0000", which becomes the
                 // picker's starting colour.
-                var appColor = ColorTranslator.FromHtml(tvApis.GetRowCellValue(rowHandle, "Color").ToString());
+                var appColor = ColorTranslator.FromHtml(Convert.ToString(tvApis.GetRowCellValue(rowHandle, "Color")));
                 FColorPicker fColorPicker = new FColorPicker(appColor);
                 if (fColorPicker.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                 {
