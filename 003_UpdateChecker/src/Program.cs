@@ -158,13 +158,24 @@ namespace UpdateChecker
                         
                         KillProcess();
 
-                        if (AutoUpdater.DownloadUpdate(args)) 
+                        bool downloadStarted = false;
+                        try
+                        {
+                            downloadStarted = AutoUpdater.DownloadUpdate(args);
+                        }
+                        catch (Exception ex)
+                        {
+                            AddNLog.Fatal(ex, "DownloadUpdate() threw an error.");
+                        }
+
+                        if (downloadStarted) 
                         { 
                             AddNLog.Debug("DownloadUpdate() triggered successfully. Installer will run."); 
                         }
                         else
                         {
                             AddNLog.Debug("DownloadUpdate() failed to start.");
+                            StartWinService();
                         }
                     } 
                     else 

@@ -12,7 +12,7 @@ namespace SellaVio.Tests
         static readonly string StateDir = Environment.GetEnvironmentVariable("WS_STATE_DIR") ?? "/tmp/webservices-state";
         const string InstallerMark = "/tmp/sellavio-installer-ran.txt";
 
-        static string RunChecker(string feedVersion)
+        static string RunChecker(string feedVersion, string tempDir = null)
         {
             var versionFile = Path.Combine(StateDir, "feed_version.txt");
             var old = File.Exists(versionFile) ? File.ReadAllText(versionFile) : "1.0.0.0";
@@ -23,6 +23,7 @@ namespace SellaVio.Tests
                 var log = Path.Combine(dir, "logs", DateTime.Now.ToString("yyyy-MM-dd") + "_Update.log");
                 if (File.Exists(log)) File.Delete(log);
                 var info = new ProcessStartInfo("mono", "SMIntegrationUpdateChecker2.exe") { WorkingDirectory = dir, UseShellExecute = false };
+                if (tempDir != null) info.EnvironmentVariables["TMPDIR"] = tempDir;
                 using (var p = Process.Start(info))
                     Assert.True(p.WaitForExit(60000));
                 return File.ReadAllText(log);
@@ -48,6 +49,15 @@ namespace SellaVio.Tests
             Assert.Contains("No update available.", log);
             Assert.Contains("Windows Service Status: Service is not installed", log);
             Assert.DoesNotContain("KillProcess", log);
+        }
+
+        [Fact]
+        public void FailedDownloadStartsTheKilledServiceAgain()
+        {
+            var log = RunChecker("9.0.0.0", "/nonexistent-temp"); // the installer can't be saved
+            Assert.Contains("KillProcess End", log);
+            Assert.Contains("DownloadUpdate() failed to start.", log);
+            Assert.Contains("UpdateChecker:WinService Start Attempt", log);
         }
 
         [Fact]
