@@ -14,7 +14,7 @@ using static IntegrationLib.Helper;
 namespace SellaVio.Tests
 {
     /// <summary>
-    /// Store settings (job 8): FSmSettings opens a store as the main form does, the user edits it,
+    /// Store settings: FSmSettings opens a store as the main form does, the user edits it,
     /// and "Kaydet ve Kapat" writes it back after the question.
     /// </summary>
     public class FSmSettingsTests

@@ -7,9 +7,10 @@ using Xunit;
 namespace SellaVio.Tests
 {
     /// <summary>
-    /// Jobs 11 to 14 and 16 on the orders and transfers that came in through GetOrders/GetVirmans,
-    /// in a fresh agent database of their own: apps 101 and 102 logged in as the settings program
-    /// does, every store on Logo firm 001; store 5002 posts invoices, the others orders.
+    /// Orders, invoices, card payments, transfers and stock sync to Logo, on the orders and transfers
+    /// that came in through GetOrders/GetVirmans, in a fresh agent database of their own: apps 101
+    /// and 102 logged in as the settings program does, every store on Logo firm 001; store 5002
+    /// posts invoices, the others orders.
     /// </summary>
     public class LogoTransferTests
     {

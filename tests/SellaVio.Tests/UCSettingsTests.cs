@@ -84,7 +84,7 @@ namespace SellaVio.Tests
         }
 
         [Fact]
-        public void Job2_SaveCreatesANewDatabase_WrongPasswordCreatesNothing()
+        public void SaveCreatesANewDatabase_WrongPasswordCreatesNothing()
         {
             TestSettings.Apply();
             string dbName = "NEWDB" + Guid.NewGuid().ToString("N").Substring(0, 8);
@@ -132,7 +132,7 @@ namespace SellaVio.Tests
         }
 
         [Fact]
-        public void Job3_LoginSavesAppAndItsStores()
+        public void LoginSavesAppAndItsStores()
         {
             Migrated();
             using (var main = new FMain())
@@ -166,7 +166,7 @@ namespace SellaVio.Tests
         }
 
         [Fact]
-        public void Job5_LogoSettingsAreReadBack()
+        public void LogoSettingsAreReadBack()
         {
             TestSettings.Apply();
             try
@@ -187,7 +187,7 @@ namespace SellaVio.Tests
         }
 
         [Fact]
-        public void Job6_RefreshBringsLogoFirmsIn()
+        public void RefreshBringsLogoFirmsIn()
         {
             Migrated();
             using (var main = new FMain())
@@ -203,7 +203,7 @@ namespace SellaVio.Tests
         }
     
         [Fact]
-        public void Job4_RemovingAnAppLeavesItsStoresPassive()
+        public void RemovingAnAppLeavesItsStoresPassive()
         {
             Migrated();
             using (var main = new FMain())
@@ -228,7 +228,7 @@ namespace SellaVio.Tests
         }
 
         [Fact]
-        public void Job7_FolderTileCreatesAndDeletesTheFolder()
+        public void FolderTileCreatesAndDeletesTheFolder()
         {
             TestSettings.Apply();
             string folder = AppDomain.CurrentDomain.BaseDirectory + "\\Hata";

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace SellaVio.Tests
 {
-    /// <summary>Job 1: SMIntegrationUpdateChecker2 started as a program against the update feed stand-in.</summary>
+    /// <summary>SMIntegrationUpdateChecker2 started as a program against the update feed stand-in.</summary>
     public class UpdateCheckerTests
     {
         static readonly string StateDir = Environment.GetEnvironmentVariable("WS_STATE_DIR") ?? "/tmp/webservices-state";

@@ -15,8 +15,9 @@ using Xunit;
 namespace SellaVio.Tests
 {
     /// <summary>
-    /// Jobs 10, 14, 15, 17, 18 and 20 through the library's own calls, against the web-service stand-in
-    /// (stubs/WebServices, accounts in its data.json) and the SQL Server stand-in.
+    /// Order and transfer intake, status updates, account checks, e-invoice checks and the agent
+    /// channel through the library's own calls, against the web-service stand-in (stubs/WebServices,
+    /// accounts in its data.json) and the SQL Server stand-in.
     /// </summary>
     public class WebServicesTests
     {
@@ -71,7 +72,7 @@ namespace SellaVio.Tests
         static int StoreOf(DbModel db, int storeId) => db.SMSanalMagazas.First(s => s.StoreId == storeId).Id;
 
         [Fact]
-        public void Job10_GetOrders_StoresEveryOrderOnce()
+        public void GetOrders_StoresEveryOrderOnce()
         {
             Ready();
             MivoriaSM.GetOrders();
@@ -95,7 +96,7 @@ namespace SellaVio.Tests
         }
 
         [Fact]
-        public void Job14_GetVirmans_StoresTransfersWithTheirLines()
+        public void GetVirmans_StoresTransfersWithTheirLines()
         {
             Ready();
             MivoriaSM.GetVirmans();
@@ -128,7 +129,7 @@ namespace SellaVio.Tests
         }
 
         [Fact]
-        public void Job15_StatusesReachTheServiceAndFlagsClear()
+        public void StatusesReachTheServiceAndFlagsClear()
         {
             Ready();
             string code = "SIP-" + DateTime.Now.Ticks % 1000000;
@@ -161,7 +162,7 @@ namespace SellaVio.Tests
         }
 
         [Fact]
-        public void Job17_CheckUsers_RefusedAccountLosesConnectionAndStores()
+        public void CheckUsers_RefusedAccountLosesConnectionAndStores()
         {
             Ready();
             SetApp(102, a => a.Password = Helper.EncryptString("eski-sifre"));
@@ -183,7 +184,7 @@ namespace SellaVio.Tests
         [Theory]
         [InlineData("1234567890", true)]
         [InlineData("9876543210", false)]
-        public void Job18_EFaturaChecks_MarkOnlyListedTaxpayers(string taxNo, bool listed)
+        public void EFaturaChecks_MarkOnlyListedTaxpayers(string taxNo, bool listed)
         {
             TestSettings.Apply();
             var overSm = new SMCustomer { TaxCode = taxNo };
@@ -201,7 +202,7 @@ namespace SellaVio.Tests
         }
 
         [Fact]
-        public void Job20_RunWSAsync_LogsTheServicesMessages_StopWSAsync_Disconnects()
+        public void RunWSAsync_LogsTheServicesMessages_StopWSAsync_Disconnects()
         {
             Ready();
             var lines = new ConcurrentQueue<string>();
