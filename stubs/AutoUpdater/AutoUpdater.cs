@@ -1,5 +1,5 @@
 // Stand-in for the AutoUpdater.NET library (not served by any registry here).
-// Only the members that 003_UpdateChecker/src/Program.cs calls. It does the real work: reads the
+// Only the members that UpdateChecker/src/Program.cs calls. It does the real work: reads the
 // update feed's XML (<item><version/><url/></item>), compares the feed's version with the running
 // program's version, raises CheckForUpdateEvent (null args when the feed can't be read), and
 // DownloadUpdate downloads the file the feed names and starts it.
