@@ -200,7 +200,7 @@ namespace IntegrationLib
                                 {
                                     // The internal reference and the assigned number are saved on
                                     // the record together with the success flag.
-                                    int logicalRef = ((dynamic)Helper.ObjToInt(objSalesOrder.DataFields.FieldByName("INTERNAL_REFERENCE").Value));
+                                    int logicalRef = Helper.ObjToInt(objSalesOrder.DataFields.FieldByName("INTERNAL_REFERENCE").Value);
 
                                     string siparisno = objSalesOrder.DataFields.FieldByName("NUMBER").Value;
                                     UpdateVirman(virman, smSettings, siparisno, true, logicalRef);

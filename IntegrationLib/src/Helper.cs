@@ -939,8 +939,7 @@ namespace IntegrationLib
                         sqlCommand.CommandText = sqlString;
                         SqlDataReader reader = sqlCommand.ExecuteReader();
                         var jsonData = ReaderToJson(reader);
-                        string data = Newtonsoft.Json.JsonConvert.SerializeObject(jsonData, Newtonsoft.Json.Formatting.Indented);
-                        return data;
+                        return Newtonsoft.Json.JsonConvert.SerializeObject(jsonData, Newtonsoft.Json.Formatting.Indented);
                     }
                 }
             }
@@ -1206,8 +1205,7 @@ namespace IntegrationLib
                     }
                 }
 
-                Code = Encoding.UTF8.GetString(bData);
-                return Code.ToString();
+                return Encoding.UTF8.GetString(bData);
             }
             catch (Exception ex)
             {
@@ -1271,8 +1269,7 @@ namespace IntegrationLib
                         break;
                 }
             }
-            var result = eslestirme.Trim();
-            return result;
+            return eslestirme.Trim();
         }
 
         public static string GetEslestirmeValue(List<SMSanalMagazaEslestirme> eslestirmeList, EslestirmeTipi tipi, SMSanalMagazaSetting smSettings, SMSale orfiche, SMCustomer customer, SMVirmanLine virmanLine)
@@ -1295,8 +1292,7 @@ namespace IntegrationLib
                         break;
                 }
             }
-            var result = eslestirme.Trim();
-            return result;
+            return eslestirme.Trim();
         }
         #endregion
 

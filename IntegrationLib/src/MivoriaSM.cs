@@ -482,7 +482,7 @@ namespace IntegrationLib
                         }
                         else if (!string.IsNullOrEmpty(order.customer.code))
                         {
-                            _smCustomer.ErpCode = order.customer.code.ToString().ToUpper();
+                            _smCustomer.ErpCode = order.customer.code.ToUpper();
                         }
 
                         // A TaxCode of exactly 11 characters after trimming is treated as a
@@ -492,7 +492,7 @@ namespace IntegrationLib
                         if (!string.IsNullOrEmpty(_smCustomer.TaxCode))
                         {
                             _smCustomer.TCKimlikNo = "";
-                            if (_smCustomer.TaxCode.Trim().ToString().Length == 11)
+                            if (_smCustomer.TaxCode.Trim().Length == 11)
                             {
                                 _smCustomer.TCKimlikNo = _smCustomer.TaxCode.Trim();
                                 _smCustomer.TaxCode = "";

@@ -515,8 +515,7 @@ WHERE ITEMS.CODE = '" + (itemCode.Contains('\'') ? itemCode.Replace("'", "''") :
 WHERE ITEMS.CODE = '" + (itemCode.Contains('\'') ? itemCode.Replace("'", "''") : itemCode) + @"' 
 ORDER BY SALESPRIORITY ";
 
-                var unitCodeInfo = ctx.Database.SqlQuery<LogoBirimSeti>(query).ToList();
-                return unitCodeInfo;
+                return ctx.Database.SqlQuery<LogoBirimSeti>(query).ToList();
             }
 
         }
@@ -528,8 +527,7 @@ ORDER BY SALESPRIORITY ";
         public static string GetSRVCARDUnitCode(string companyNr, string itemCode)
         {
             string query = " SELECT BIRIM.CODE FROM " + TableNameWithFirm(companyNr, "SRVCARD") + " TBL WITH(NOLOCK) INNER JOIN " + TableNameWithFirm(companyNr, "UNITSETL") + " BIRIM ON BIRIM.UNITSETREF = TBL.UNITSETREF WHERE TBL.CODE = '" + (itemCode.Contains('\'') ? itemCode.Replace("'", "''") : itemCode) + @"' AND TBL.ACTIVE = 0 AND BIRIM.MAINUNIT = 1 AND BIRIM.LINENR = 1";
-            string deger = cLogoUtils.LogoExecuteScalar(query);
-            return deger;
+            return cLogoUtils.LogoExecuteScalar(query);
         }
 
         /// <summary>
@@ -539,50 +537,42 @@ ORDER BY SALESPRIORITY ";
         public static string GetUnitWidth(string companyNr, int itemREF)
         {
             string query = "SELECT WIDTH FROM " + TableNameWithFirm(companyNr, "ITMUNITA") + "  WHERE ITEMREF=" + itemREF.ToString();
-            string deger = cLogoUtils.LogoExecuteScalar(query);
-            return deger;
+            return cLogoUtils.LogoExecuteScalar(query);
         }
         public static string GetUnitLegent(string companyNr, int itemREF)
         {
             string query = "SELECT LENGTH FROM " + TableNameWithFirm(companyNr, "ITMUNITA") + "  WHERE ITEMREF=" + itemREF.ToString();
-            string deger = cLogoUtils.LogoExecuteScalar(query);
-            return deger;
+            return cLogoUtils.LogoExecuteScalar(query);
         }
         public static string GetUnitHeight(string companyNr, int itemREF)
         {
             string query = "SELECT HEIGHT FROM " + TableNameWithFirm(companyNr, "ITMUNITA") + "  WHERE ITEMREF=" + itemREF.ToString();
-            string deger = cLogoUtils.LogoExecuteScalar(query);
-            return deger;
+            return cLogoUtils.LogoExecuteScalar(query);
         }
         public static string GetUnitArea(string companyNr, int itemREF)
         {
             string query = "SELECT AREA FROM " + TableNameWithFirm(companyNr, "ITMUNITA") + "  WHERE ITEMREF=" + itemREF.ToString();
-            string deger = cLogoUtils.LogoExecuteScalar(query);
-            return deger;
+            return cLogoUtils.LogoExecuteScalar(query);
         }
         public static string GetUnitVolume(string companyNr, int itemREF)
         {
             string query = "SELECT VOLUME_ FROM " + TableNameWithFirm(companyNr, "ITMUNITA") + "  WHERE ITEMREF=" + itemREF.ToString();
-            string deger = cLogoUtils.LogoExecuteScalar(query);
-            return deger;
+            return cLogoUtils.LogoExecuteScalar(query);
         }
         public static string GetUnitWeight(string companyNr, int itemREF)
         {
             string query = "SELECT WEIGHT FROM " + TableNameWithFirm(companyNr, "ITMUNITA") + "  WHERE ITEMREF=" + itemREF.ToString();
-            string deger = cLogoUtils.LogoExecuteScalar(query);
-            return deger;
+            return cLogoUtils.LogoExecuteScalar(query);
         }
         public static string GetUnitGrossVolume(string companyNr, int itemREF)
         {
             string query = "SELECT GROSSVOLUME FROM " + TableNameWithFirm(companyNr, "ITMUNITA") + "  WHERE ITEMREF=" + itemREF.ToString();
-            string deger = cLogoUtils.LogoExecuteScalar(query);
-            return deger;
+            return cLogoUtils.LogoExecuteScalar(query);
         }
         public static string GetUnitGrossWeight(string companyNr, int itemREF)
         {
             string query = "SELECT GROSSWEIGHT FROM " + TableNameWithFirm(companyNr, "ITMUNITA") + "  WHERE ITEMREF=" + itemREF.ToString();
-            string deger = cLogoUtils.LogoExecuteScalar(query);
-            return deger;
+            return cLogoUtils.LogoExecuteScalar(query);
         }
         /// <summary>
         /// Same lookup as GetSRVCARDUnitCode, but on item cards and returning the unit line ref. ""
@@ -674,8 +664,7 @@ ORDER BY SALESPRIORITY ";
             try
             {
                 string query = "SELECT LOGICALREF FROM " + TableNameWithFirm(companyNr, "PROJECT") + "  WHERE CODE='" + Quote(projectCode) + "'";
-                int deger = Helper.ObjToInt(LogoExecuteScalar(query));
-                return deger;
+                return Helper.ObjToInt(LogoExecuteScalar(query));
             }
             catch
             {
@@ -764,8 +753,7 @@ ORDER BY SALESPRIORITY ";
                 UserID = Helper.DbUserName,
                 Password = Helper.DbPassword
             };
-            var str = builder.ConnectionString;
-            return str;
+            return builder.ConnectionString;
         }
 
         #endregion
@@ -815,14 +803,12 @@ WHERE ITM.CODE = '" + (ItemCode.Contains('\'') ? ItemCode.Replace("'", "''") : I
                 if (Helper.isTableExist(Helper.LogoDbName, TableNameWithFirm(firm.Logo_CompanyNr.ToString(), "CLCARD"), ref errormessage))
                 {
                     var query = "SELECT * FROM [" + Helper.LogoDbName + "].." + TableNameWithFirm(firm.Logo_CompanyNr.ToString(), "CLCARD") + " WHERE CODE = LEFT('" + Quote(customerCode) + "',16) ";
-                    var code = ctx.Database.SqlQuery<object>(query).Any();
-                    result = !code;
+                    result = !ctx.Database.SqlQuery<object>(query).Any();
                 }
                 else if (Helper.isTableExist(Helper.LogoDbName2, TableNameWithFirm(firm.Logo_CompanyNr.ToString(), "CLCARD"), ref errormessage))
                 {
                     var query = "SELECT * FROM [" + Helper.LogoDbName2 + "].." + TableNameWithFirm(firm.Logo_CompanyNr.ToString(), "CLCARD") + " WHERE CODE = LEFT('" + Quote(customerCode) + "',16) ";
-                    var code = ctx.Database.SqlQuery<object>(query).Any();
-                    result = !code;
+                    result = !ctx.Database.SqlQuery<object>(query).Any();
                 }
                 else
                 {
