@@ -9,7 +9,7 @@ namespace SellaVio
 {
     /// <summary>
     /// Edits the labels (etiket) written before each checked field of a matching list. The labels
-    /// live in the checked items' Tag, which EslestimeSave stores as Etiket; they are written back
+    /// live in the checked items' Tag, which EslestirmeSave stores as Etiket; they are written back
     /// only on "Kaydet".
     /// </summary>
     public partial class FNoteTags : XtraForm

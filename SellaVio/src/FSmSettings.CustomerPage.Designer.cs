@@ -96,7 +96,7 @@ namespace SellaVio
 			this.rbgCustomerGlCodeType.Size = new System.Drawing.Size(400, 30);
 			this.rbgCustomerGlCodeType.StyleController = this.layoutControl1;
 			this.rbgCustomerGlCodeType.TabIndex = 10;
-			this.rbgCustomerGlCodeType.SelectedIndexChanged += new System.EventHandler(this.RadioGroup3_SelectedIndexChanged);
+			this.rbgCustomerGlCodeType.SelectedIndexChanged += new System.EventHandler(this.RbgCustomerGlCodeType_SelectedIndexChanged);
 			// 
 			// cmbTorbaCariSevkAdresi
 			// 

@@ -190,7 +190,7 @@ namespace SellaVio
             CariKontrolleri();
         }
 
-        private void RadioGroup3_SelectedIndexChanged(object sender, EventArgs e)
+        private void RbgCustomerGlCodeType_SelectedIndexChanged(object sender, EventArgs e)
         {
             CariMuhasebeHesKontrolleri();
         }

@@ -121,7 +121,7 @@ namespace SellaVio
         /// failure partway leaves the store with fewer matchings than were checked, and none if it
         /// fails right after the delete.
         /// </summary>
-        private void EslestimeSave()
+        private void EslestirmeSave()
         {
             using (var db = new DbModel())
             {
@@ -393,7 +393,7 @@ namespace SellaVio
         {
             // The matchings are written straight to the database through their own context here,
             // separately from the settings fields assigned alongside them.
-            EslestimeSave();
+            EslestirmeSave();
             _SmSetting.AmbarSirasiKontrolu = chckWarehouseTransferInOrder.Checked;
             // The list is rebuilt by SortedNumbers before it is stored, so the saved warehouse
             // order comes from that call and not from any earlier contents of AmbarSirasiList.
