@@ -1,10 +1,12 @@
 using IntegrationLib;
+using Microsoft.Win32;
 
 namespace SellaVio.Tests
 {
     /// <summary>
     /// Points Helper's settings at the stand-ins (the team's standard settings) and saves them to
-    /// the registry with Helper.SetParameters, as the settings program does.
+    /// the registry with Helper.SetParameters, as the settings program does, flushed for the programs
+    /// that the tests start.
     /// </summary>
     public static class TestSettings
     {
@@ -23,6 +25,9 @@ namespace SellaVio.Tests
             Helper.ServiceTimer = "1";
             Helper.SmDomain = "https://api.smagent.example:1909";
             Helper.SetParameters();
+            // Mono writes registry changes to disk a few seconds later; a program started now must read these.
+            using (var key = RegistryKey.OpenBaseKey(RegistryHive.LocalMachine, RegistryView.Registry64).OpenSubKey(@"Software\Microsoft\SMAgent2\", true))
+                key?.Flush();
         }
     }
 }
