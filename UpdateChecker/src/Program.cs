@@ -62,7 +62,7 @@ namespace UpdateChecker
             AutoUpdater.UpdateMode = Mode.ForcedDownload;
 
             AutoUpdater.CheckForUpdateEvent += AutoUpdaterOnCheckForUpdateEvent;
-            AutoUpdater.Start("http://download.updates.example/SMAgent2/versioncontrol.xml", null);
+            AutoUpdater.Start("https://download.updates.example/SMAgent2/versioncontrol.xml", null);
 
             AddNLog.Debug("CheckUpdate() Start Triggered");
         }

@@ -233,7 +233,7 @@ class Handler(BaseHTTPRequestHandler):
         if self.url.startswith("/_state"):
             return self.state_get()
         port = self.server.server_address[1]
-        name = {8086: "soap", 80: "feed"}.get(port) or self.host.replace(".", "_").replace("-", "_")
+        name = {8086: "soap"}.get(port) or self.host.replace(".", "_").replace("-", "_")
         fn = getattr(self, "h_" + name, None)
         try:
             if fn:
@@ -428,14 +428,14 @@ class Handler(BaseHTTPRequestHandler):
                     for m in DATA.get("agent_messages", {}).get(str(conn["app"]["id"]), []):
                         ws_push(conn["app"]["id"], "agent", m["type"], m["data"])
 
-    # download.updates.example (port 80): the update feed and the installer it names
-    def h_feed(self, method):
+    # download.updates.example (https): the update feed and the installer it names
+    def h_download_updates_example(self, method):
         if self.url == "/SMAgent2/versioncontrol.xml":
             try:
                 version = open(os.path.join(STATE_DIR, "feed_version.txt")).read().strip()
             except OSError:
                 version = "1.0.0.0"
-            url = "http://download.updates.example/SMAgent2/" + DATA["installer"]
+            url = "https://download.updates.example/SMAgent2/" + DATA["installer"]
             return self.reply(200, "<?xml version=\"1.0\" encoding=\"UTF-8\"?>\n<item><version>%s</version><url>%s</url></item>\n"
                               % (escape(version), url), "text/xml; charset=utf-8")
         if self.url == "/SMAgent2/" + DATA["installer"]:
@@ -472,10 +472,10 @@ def main():
     os.makedirs(STATE_DIR, exist_ok=True)
     ctx = ssl.create_default_context(ssl.Purpose.CLIENT_AUTH)
     ctx.load_cert_chain(os.path.join(CERT_DIR, "server.crt"), os.path.join(CERT_DIR, "server.key"))
-    servers = [Server(443, ctx), Server(1909, ctx), Server(80, None), Server(8086, None)]
+    servers = [Server(443, ctx), Server(1909, ctx), Server(8086, None)]
     for s in servers[1:]:
         threading.Thread(target=s.serve_forever, daemon=True).start()
-    log("listening on 443, 1909 (https), 80, 8086 (http); state in " + STATE_DIR)
+    log("listening on 443, 1909 (https), 8086 (http); state in " + STATE_DIR)
     servers[0].serve_forever()
 
 
