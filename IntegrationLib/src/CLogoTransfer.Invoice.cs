@@ -442,8 +442,9 @@ namespace IntegrationLib
                                     else
                                     {
                                         decimal miktar = item.Price; //indirimsiz urun fiyati
-                                        // For the other types the undiscounted unit price is sent.
-                                        ttrlines[ttrlines.Count - 1].FieldByName("PRICE").Value = Convert.ToDouble(item.Price); //indirimsiz fiyat yollaniyor
+                                        // The other types send the same net unit price, so the
+                                        // invoice total is the amount charged.
+                                        ttrlines[ttrlines.Count - 1].FieldByName("PRICE").Value = Convert.ToDouble(item.InvoiceAmount / (decimal)item.Quantity);
                                     }
                                 }
                                 else
@@ -455,7 +456,7 @@ namespace IntegrationLib
                                     else
                                     {
                                         decimal miktar = item.Price; //indirimsiz urun fiyati
-                                        ttrlines[ttrlines.Count - 1].FieldByName("PRICE").Value = Convert.ToDouble(item.Price); //indirimsiz fiyat yollaniyor
+                                        ttrlines[ttrlines.Count - 1].FieldByName("PRICE").Value = Convert.ToDouble(item.InvoiceAmount / (decimal)item.Quantity);
                                     }
                                 }
 

@@ -1,6 +1,8 @@
 using System;
 using System.Data.SqlClient;
+using System.IO;
 using System.Linq;
+using System.Xml.Linq;
 using IntegrationLib;
 using Xunit;
 
@@ -72,10 +74,15 @@ namespace SellaVio.Tests
         {
             using (var db = Prepare())
             {
-                Helper.PostInvoices();
+                int hbId = db.SMSanalMagazas.Single(p => p.StoreId == 5002).Id;
+                db.SMSanalMagazaSettings.Single(p => p.SanalMagazaId == hbId).INVOICETYPE = 8; // Toptan Satış Faturası
+                db.SaveChanges();
+                var posted = PostedXml(Helper.PostInvoices, "Fatura-HB-2001.xml");
                 var sale = db.SMSales.Single(p => p.SaleCode == "HB-2001");
                 Assert.Equal(Helper.LogoPostType.Fatura, sale.LogoPostType);
                 Assert.True(sale.LogoStatus, sale.LogoCode);
+                // 2 x 60 less a 12 discount: the invoice carries the 108 charged, 54 a unit
+                Assert.Equal("54", posted.Descendants("LINE").Single(l => (string)l.Element("MASTER_CODE") == "URUN-001").Element("PRICE").Value);
             }
         }
 
@@ -153,6 +160,22 @@ namespace SellaVio.Tests
                 var firm = db.SMFirms.First();
                 var settings = new SMSanalMagazaSetting { FirmaId = firm.Id, UseNextCustomerCode = true, CUSTOMERSTARTCODE = "320.", CUSTOMERCODENEXTNUMBER = "000000000000" };
                 Assert.Equal("320.000000000001", cLogoUtils.GetNextCustomerCode(settings, firm));
+            }
+        }
+
+        /// <summary>Runs a transfer with a Post folder beside the program, where it keeps a copy of each slip it posts.</summary>
+        private static XDocument PostedXml(Action transfer, string file)
+        {
+            var folder = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Post");
+            Directory.CreateDirectory(folder);
+            try
+            {
+                transfer();
+                return XDocument.Load(Path.Combine(folder, file));
+            }
+            finally
+            {
+                Directory.Delete(folder, true);
             }
         }
 
