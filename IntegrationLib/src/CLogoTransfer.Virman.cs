@@ -141,15 +141,15 @@ namespace IntegrationLib
                                     _orderLines.AppendLine();
                                     string torba = "";
                                     // The credit goes to the customer's own account unless pooled
-                                    // accounts are enabled; even then, customers flagged for
-                                    // separate e-invoicing keep their own account.
+                                    // accounts are enabled; even then, e-invoice customers keep
+                                    // their own account when the store sends them separately.
                                     if (!smSettings.LogoTorbaCariStatus)
                                     {
                                         torba = useCustomer.LogoCode;
                                     }
                                     else
                                     {
-                                        if (smSettings.SendEInvoiceCustomerSeparate)
+                                        if (smSettings.SendEInvoiceCustomerSeparate && useCustomer.ACCEPTEINV == 1)
                                             torba = useCustomer.LogoCode;
                                         else
                                             torba = smSettings.LogoTorbaCariCode;

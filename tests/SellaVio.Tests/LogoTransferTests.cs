@@ -104,7 +104,14 @@ namespace SellaVio.Tests
         {
             using (var db = Prepare())
             {
-                Helper.PostVirman();
+                // n11 books customers without e-invoice on a pooled account
+                int n11Id = db.SMSanalMagazas.Single(p => p.StoreId == 5003).Id;
+                var n11 = db.SMSanalMagazaSettings.Single(p => p.SanalMagazaId == n11Id);
+                n11.LogoTorbaCariStatus = n11.SendEInvoiceCustomerSeparate = true;
+                n11.LogoTorbaCariCode = "120.01.900";
+                db.SaveChanges();
+                var posted = PostedXml(Helper.PostVirman, "Virman-VRM-8001.xml");
+                Assert.Equal("120.01.900", posted.Descendants("LINE").First().Element("ARP_CODE").Value);
                 Assert.True(db.SMVirman.Single(p => p.Number == "VRM-7001").LogoStatus);
                 var missing = db.SMVirman.Single(p => p.Number == "VRM-7002");
                 Assert.False(missing.LogoStatus);
